@@ -1,0 +1,168 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Threading;
+using System.Xml.Serialization;
+
+namespace SalesForceData.SalesForceAPI.Metadata
+{
+    [DebuggerStepThrough]
+    [Serializable]
+    [XmlType(Namespace = "http://soap.sforce.com/2006/04/metadata")]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.0.30319.18060")]
+    public class ConnectedAppCanvasConfig : INotifyPropertyChanged
+	{
+		private AccessMethod accessMethodField;
+
+		private string canvasUrlField;
+
+		private string lifecycleClassField;
+
+		private CanvasLocationOptions[] locationsField;
+
+		private CanvasOptions[] optionsField;
+
+		private SamlInitiationMethod samlInitiationMethodField;
+
+		private bool samlInitiationMethodFieldSpecified;
+
+		private PropertyChangedEventHandler propertyChangedField;
+
+		[XmlElement(Order = 0)]
+		public AccessMethod accessMethod
+		{
+			get
+			{
+				return this.accessMethodField;
+			}
+			set
+			{
+				this.accessMethodField = value;
+				this.RaisePropertyChanged("accessMethod");
+			}
+		}
+
+		[XmlElement(Order = 1)]
+		public string canvasUrl
+		{
+			get
+			{
+				return this.canvasUrlField;
+			}
+			set
+			{
+				this.canvasUrlField = value;
+				this.RaisePropertyChanged("canvasUrl");
+			}
+		}
+
+		[XmlElement(Order = 2)]
+		public string lifecycleClass
+		{
+			get
+			{
+				return this.lifecycleClassField;
+			}
+			set
+			{
+				this.lifecycleClassField = value;
+				this.RaisePropertyChanged("lifecycleClass");
+			}
+		}
+
+		[XmlElement("locations", Order = 3)]
+		public CanvasLocationOptions[] locations
+		{
+			get
+			{
+				return this.locationsField;
+			}
+			set
+			{
+				this.locationsField = value;
+				this.RaisePropertyChanged("locations");
+			}
+		}
+
+		[XmlElement("options", Order = 4)]
+		public CanvasOptions[] options
+		{
+			get
+			{
+				return this.optionsField;
+			}
+			set
+			{
+				this.optionsField = value;
+				this.RaisePropertyChanged("options");
+			}
+		}
+
+		[XmlElement(Order = 5)]
+		public SamlInitiationMethod samlInitiationMethod
+		{
+			get
+			{
+				return this.samlInitiationMethodField;
+			}
+			set
+			{
+				this.samlInitiationMethodField = value;
+				this.RaisePropertyChanged("samlInitiationMethod");
+			}
+		}
+
+		[XmlIgnore]
+		public bool samlInitiationMethodSpecified
+		{
+			get
+			{
+				return this.samlInitiationMethodFieldSpecified;
+			}
+			set
+			{
+				this.samlInitiationMethodFieldSpecified = value;
+				this.RaisePropertyChanged("samlInitiationMethodSpecified");
+			}
+		}
+
+		public event PropertyChangedEventHandler PropertyChanged
+		{
+			add
+			{
+				PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChangedField;
+				PropertyChangedEventHandler propertyChangedEventHandler2;
+				do
+				{
+					propertyChangedEventHandler2 = propertyChangedEventHandler;
+					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler2, value);
+					propertyChangedEventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChangedField, value2, propertyChangedEventHandler2);
+				}
+				while ((object)propertyChangedEventHandler != (object)propertyChangedEventHandler2);
+			}
+			remove
+			{
+				PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChangedField;
+				PropertyChangedEventHandler propertyChangedEventHandler2;
+				do
+				{
+					propertyChangedEventHandler2 = propertyChangedEventHandler;
+					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler2, value);
+					propertyChangedEventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChangedField, value2, propertyChangedEventHandler2);
+				}
+				while ((object)propertyChangedEventHandler != (object)propertyChangedEventHandler2);
+			}
+		}
+
+		protected void RaisePropertyChanged(string propertyName)
+		{
+			PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChangedField;
+			if (propertyChangedEventHandler != null)
+			{
+				propertyChangedEventHandler(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,105 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Threading;
+using System.Xml.Serialization;
+
+namespace SalesForceData.SalesForceAPI.Metadata
+{
+	
+	[Serializable]
+	[XmlType(Namespace = "http://soap.sforce.com/2006/04/metadata")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[GeneratedCode("System.Xml", "4.0.30319.18060")]
+	public class ConnectedAppIpRange : INotifyPropertyChanged
+	{
+		private string descriptionField;
+
+		private string endField;
+
+		private string startField;
+
+		private PropertyChangedEventHandler propertyChangedField;
+
+		[XmlElement(Order = 0)]
+		public string description
+		{
+			get
+			{
+				return this.descriptionField;
+			}
+			set
+			{
+				this.descriptionField = value;
+				this.RaisePropertyChanged("description");
+			}
+		}
+
+		[XmlElement(Order = 1)]
+		public string end
+		{
+			get
+			{
+				return this.endField;
+			}
+			set
+			{
+				this.endField = value;
+				this.RaisePropertyChanged("end");
+			}
+		}
+
+		[XmlElement(Order = 2)]
+		public string start
+		{
+			get
+			{
+				return this.startField;
+			}
+			set
+			{
+				this.startField = value;
+				this.RaisePropertyChanged("start");
+			}
+		}
+
+		public event PropertyChangedEventHandler PropertyChanged
+		{
+			add
+			{
+				PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChangedField;
+				PropertyChangedEventHandler propertyChangedEventHandler2;
+				do
+				{
+					propertyChangedEventHandler2 = propertyChangedEventHandler;
+					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler2, value);
+					propertyChangedEventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChangedField, value2, propertyChangedEventHandler2);
+				}
+				while ((object)propertyChangedEventHandler != (object)propertyChangedEventHandler2);
+			}
+			remove
+			{
+				PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChangedField;
+				PropertyChangedEventHandler propertyChangedEventHandler2;
+				do
+				{
+					propertyChangedEventHandler2 = propertyChangedEventHandler;
+					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler2, value);
+					propertyChangedEventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChangedField, value2, propertyChangedEventHandler2);
+				}
+				while ((object)propertyChangedEventHandler != (object)propertyChangedEventHandler2);
+			}
+		}
+
+		protected void RaisePropertyChanged(string propertyName)
+		{
+			PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChangedField;
+			if (propertyChangedEventHandler != null)
+			{
+				propertyChangedEventHandler(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
