@@ -7,6 +7,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         public ApexPortTypeClient() {
         }
         
+#if NETFRAMEWORK
         public ApexPortTypeClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -18,6 +19,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         public ApexPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public ApexPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
