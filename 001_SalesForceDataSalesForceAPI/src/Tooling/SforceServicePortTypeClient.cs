@@ -7,6 +7,7 @@ namespace SalesForceData.SalesForceAPI.Tooling {
         public SforceServicePortTypeClient() {
         }
         
+#if NETFRAMEWORK
         public SforceServicePortTypeClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -18,6 +19,7 @@ namespace SalesForceData.SalesForceAPI.Tooling {
         public SforceServicePortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public SforceServicePortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -1,0 +1,66 @@
+namespace SalesForceData.SalesForceAPI.Tooling {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:tooling.soap.sforce.com")]
+    public class GetDeletedResult : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private DeletedRecord[] deletedRecordsField;
+        
+        private System.DateTime earliestDateAvailableField;
+        
+        private System.DateTime latestDateCoveredField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("deletedRecords", Order=0)]
+        public DeletedRecord[] deletedRecords {
+            get {
+                return this.deletedRecordsField;
+            }
+            set {
+                this.deletedRecordsField = value;
+                this.RaisePropertyChanged("deletedRecords");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime earliestDateAvailable {
+            get {
+                return this.earliestDateAvailableField;
+            }
+            set {
+                this.earliestDateAvailableField = value;
+                this.RaisePropertyChanged("earliestDateAvailable");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime latestDateCovered {
+            get {
+                return this.latestDateCoveredField;
+            }
+            set {
+                this.latestDateCoveredField = value;
+                this.RaisePropertyChanged("latestDateCovered");
+            }
+        }
+        
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
