@@ -28,7 +28,8 @@ public sealed class RecordStore
 {
     readonly StandInState state;
     readonly List<Record> records = new List<Record>();
-    readonly Dictionary<string, List<Record>> pages = new Dictionary<string, List<Record>>();
+    readonly Dictionary<string, (List<Record> Remaining, int Size)> pages = new Dictionary<string, (List<Record>, int)>();
+    readonly Dictionary<string, List<string>> fieldOrders = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
 
     /// <summary>A store that holds the user the stand-in was started with.</summary>
     public RecordStore(StandInState state)
@@ -51,16 +52,50 @@ public sealed class RecordStore
         return record;
     }
 
-    /// <summary>Sets the fields given, except Id and type, and marks the record modified.</summary>
+    /// <summary>Sets the fields given, except Id, type and nil ones, clears those fieldsToNull names, and marks the record modified.</summary>
     public void Update(Record record, IEnumerable<XElement> fields)
     {
+        var names = new List<string>();
         foreach (XElement field in fields)
         {
             string name = field.Name.LocalName;
-            if (!name.Equals("Id", StringComparison.OrdinalIgnoreCase) && name != "type" && name != "fieldsToNull")
-                record.Fields[name] = new XElement(field);
+            if (name == "fieldsToNull")
+                record.Fields.Remove(field.Value);
+            else if (!name.Equals("Id", StringComparison.OrdinalIgnoreCase) && name != "type")
+            {
+                names.Add(name);
+                if (field.Attribute(StandInServer.Xsi + "nil")?.Value != "true")
+                    record.Fields[name] = new XElement(field);
+            }
         }
+        LearnFieldOrder(record.Type, names);
         record.Modified = DateTime.UtcNow;
+    }
+
+    /// <summary>The names of a type's fields, in the order its records were sent with.</summary>
+    public List<string> FieldOrder(string type) =>
+        fieldOrders.TryGetValue(type, out List<string> order) ? order : new List<string>();
+
+    /// <summary>The names given, sorted into the order of the type's fields.</summary>
+    public IEnumerable<string> InFieldOrder(string type, IEnumerable<string> names)
+    {
+        List<string> order = FieldOrder(type);
+        return names.OrderBy(n => order.FindIndex(o => o.Equals(n, StringComparison.OrdinalIgnoreCase)) is int i && i >= 0 ? i : int.MaxValue);
+    }
+
+    void LearnFieldOrder(string type, List<string> names)
+    {
+        if (!fieldOrders.TryGetValue(type, out List<string> order))
+            fieldOrders[type] = order = new List<string>();
+        int at = 0;
+        foreach (string name in names)
+        {
+            int known = order.FindIndex(o => o.Equals(name, StringComparison.OrdinalIgnoreCase));
+            if (known >= 0)
+                at = known + 1;
+            else
+                order.Insert(at++, name);
+        }
     }
 
     public Record Find(string id) => id == null ? null : records.FirstOrDefault(r => r.Id == id);
@@ -89,18 +124,35 @@ public sealed class RecordStore
     public IEnumerable<Record> Deleted(string type, DateTime start, DateTime end) =>
         All(type, true).Where(r => r.IsDeleted && r.DeletedDate >= start.ToUniversalTime() && r.DeletedDate <= end.ToUniversalTime());
 
-    /// <summary>Keeps the records a query has not yet returned, under a new query locator.</summary>
-    public string Page(List<Record> rest)
+    /// <summary>The first batch of a query's records; the rest are kept under the page's query locator.</summary>
+    public QueryPage FirstPage(List<Record> selected, int batchSize) => Take(selected, selected.Count, batchSize);
+
+    public QueryPage NextPage(string locator, int batchSize)
     {
-        string locator = state.NewId("QueryLocator");
-        pages[locator] = rest;
-        return locator;
+        if (locator == null || !pages.Remove(locator, out var kept))
+            throw new SoapFault("INVALID_QUERY_LOCATOR", "invalid query locator", "InvalidQueryLocatorFault");
+        return Take(kept.Remaining, kept.Size, batchSize);
     }
 
-    public List<Record> NextPage(string locator)
+    QueryPage Take(List<Record> records, int size, int batchSize)
     {
-        if (locator == null || !pages.Remove(locator, out List<Record> rest))
-            throw new SoapFault("INVALID_QUERY_LOCATOR", "invalid query locator", "InvalidQueryLocatorFault");
-        return rest;
+        var page = new QueryPage { Records = records.Take(batchSize).ToList(), Size = size };
+        if (records.Count > batchSize)
+        {
+            page.Locator = state.NewId("QueryLocator");
+            pages[page.Locator] = (records.Skip(batchSize).ToList(), size);
+        }
+        return page;
     }
+}
+
+public sealed class QueryPage
+{
+    public List<Record> Records { get; set; }
+
+    /// <summary>Null when no records are left.</summary>
+    public string Locator { get; set; }
+
+    /// <summary>The number of records the whole query selected.</summary>
+    public int Size { get; set; }
 }

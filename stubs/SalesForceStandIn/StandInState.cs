@@ -20,6 +20,8 @@ public sealed class StandInState
 
     public string UserId { get; }
 
+    public DateTime Started { get; } = DateTime.UtcNow;
+
     /// <summary>Apex classes and triggers by name.</summary>
     public Dictionary<string, ApexCode> Apex { get; } = new Dictionary<string, ApexCode>(StringComparer.OrdinalIgnoreCase);
 

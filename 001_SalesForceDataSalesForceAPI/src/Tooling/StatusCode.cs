@@ -21,6 +21,9 @@ namespace SalesForceData.SalesForceAPI.Tooling {
         INVALID_ID_FIELD,
         
         /// <remarks/>
+        INVALID_SESSION_ID,
+        
+        /// <remarks/>
         REQUIRED_FIELD_MISSING
     }
 }
