@@ -1,0 +1,153 @@
+// Part of the plain stand-in server: the Apex service (/services/Soap/s/...), a stand-in since the real servers can't be had here.
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml;
+using System.Xml.Linq;
+
+namespace SalesForceStandIn;
+
+public sealed class ApexService : SoapService
+{
+    static readonly XNamespace Wsdl = "http://schemas.xmlsoap.org/wsdl/";
+
+    public ApexService(StandInState state)
+        : base(state, "http://soap.sforce.com/2006/08/apex")
+    {
+    }
+
+    public override XElement Handle(SoapCall call)
+    {
+        call.RequireSession();
+        switch (call.Operation)
+        {
+            case "executeAnonymous":
+                return Response(call, ExecuteAnonymous(call));
+            case "compileClasses":
+                return Response(call, Compile(call.Values("scripts"), false, true).Select(c => c.Result));
+            case "compileTriggers":
+                return Response(call, Compile(call.Values("scripts"), true, true).Select(c => c.Result));
+            case "runTests":
+                return Response(call, RunTests(call.Body.Child("RunTestsRequest"), State.Apex, "result"));
+            case "compileAndTest":
+                return Response(call, CompileAndTest(call.Body.Child("CompileAndTestRequest")));
+            case "wsdlToApex":
+                return Response(call, WsdlToApex(call.Body.Child("info").ChildValue("wsdl")));
+            default:
+                throw UnknownOperation(call);
+        }
+    }
+
+    XElement Response(SoapCall call, params object[] content) => new XElement(Ns + (call.Operation + "Response"), content);
+
+    /// <summary>An element; (name, value) pairs become child elements, other content is added as it is.</summary>
+    XElement Element(string name, params object[] content) =>
+        new XElement(Ns + name, content.Select(c => c is ValueTuple<string, string> pair ? new XElement(Ns + pair.Item1, pair.Item2) : c));
+
+    XElement ExecuteAnonymous(SoapCall call)
+    {
+        string code = call.Value("String");
+        CompileProblem problem = ApexSource.Check(code, null);
+        if (problem == null && call.Header("DebuggingHeader") != null)
+            call.ResponseHeaders.Add(new XElement(Ns + "DebuggingInfo", new XElement(Ns + "debugLog", ApexSource.ExecutionLog(code))));
+        return problem == null
+            ? Element("result", ("column", "-1"), ("compiled", "true"), ("line", "-1"), ("success", "true"))
+            : Element("result", ("column", problem.Column.ToString()), ("compileProblem", problem.Message), ("compiled", "false"),
+                ("line", problem.Line.ToString()), ("success", "false"));
+    }
+
+    /// <summary>Checks each script and gives its result; what compiles is kept in State.Apex when keep is true.</summary>
+    List<(ApexCode Code, XElement Result)> Compile(IEnumerable<string> scripts, bool triggers, bool keep, string name = "result")
+    {
+        string keyword = triggers ? "trigger" : "class";
+        var compiled = new List<(ApexCode, XElement)>();
+        foreach (string script in scripts)
+        {
+            CompileProblem problem = ApexSource.Check(script, keyword);
+            string declared = ApexSource.DeclaredName(script, keyword);
+            if (problem != null)
+            {
+                compiled.Add((null, Element(name, ("column", problem.Column.ToString()), new XElement(Ns + "id", new XAttribute(StandInServer.Xsi + "nil", "true")),
+                    ("line", problem.Line.ToString()), declared == null ? null : ("name", declared), ("problem", problem.Message), ("success", "false"))));
+                continue;
+            }
+            State.Apex.TryGetValue(declared, out ApexCode old);
+            var code = new ApexCode
+            {
+                Id = old != null && old.IsTrigger == triggers ? old.Id : State.NewId(triggers ? "ApexTrigger" : "ApexClass"),
+                Name = declared,
+                Body = script,
+                IsTrigger = triggers,
+            };
+            if (keep)
+                State.Apex[declared] = code;
+            compiled.Add((code, Element(name, ("column", "-1"), ("id", code.Id), ("line", "-1"), ("name", declared), ("success", "true"))));
+        }
+        return compiled;
+    }
+
+    /// <summary>Runs the test methods of the classes named in the request, found among the code given.</summary>
+    XElement RunTests(XElement request, IReadOnlyDictionary<string, ApexCode> apex, string name)
+    {
+        var failures = new List<XElement>();
+        var successes = new List<XElement>();
+        foreach (string className in request.Children("classes").Select(c => c.Value))
+        {
+            if (!apex.TryGetValue(className, out ApexCode code) || code.IsTrigger)
+                failures.Add(Element("failures", ("message", "No Apex class named " + className + " is held."), ("name", className)));
+            else
+                successes.AddRange(ApexSource.TestMethods(code.Body).Select(method =>
+                    Element("successes", ("id", code.Id), ("methodName", method), ("name", code.Name))));
+        }
+        return Element(name, failures, ("numFailures", failures.Count.ToString()),
+            ("numTestsRun", (failures.Count + successes.Count).ToString()), successes);
+    }
+
+    /// <summary>Compiles the classes and triggers, runs the tests asked for with them, and keeps them only when all
+    /// succeeded and checkOnly is false.</summary>
+    XElement CompileAndTest(XElement request)
+    {
+        var classes = Compile(request.Children("classes").Select(c => c.Value), false, false, "classes");
+        var triggers = Compile(request.Children("triggers").Select(t => t.Value), true, false, "triggers");
+        var apex = new Dictionary<string, ApexCode>(State.Apex, StringComparer.OrdinalIgnoreCase);
+        foreach (ApexCode code in classes.Concat(triggers).Select(c => c.Code).Where(c => c != null))
+            apex[code.Name] = code;
+        XElement tests = RunTests(request.Child("runTestsRequest") ?? new XElement(Ns + "runTestsRequest"), apex, "runTestsResult");
+        bool success = classes.Concat(triggers).All(c => c.Code != null) && tests.ChildValue("numFailures") == "0";
+        if (success && request.ChildValue("checkOnly") != "true")
+            foreach (ApexCode code in classes.Concat(triggers).Select(c => c.Code))
+                State.Apex[code.Name] = code;
+        return Element("result", classes.Select(c => c.Result), tests, ("success", success ? "true" : "false"), triggers.Select(t => t.Result));
+    }
+
+    /// <summary>One Apex class for each portType of the WSDL, with one method for each of its operations.</summary>
+    XElement WsdlToApex(string wsdl)
+    {
+        XElement definitions;
+        try
+        {
+            definitions = XDocument.Parse(wsdl ?? "").Root;
+        }
+        catch (XmlException e)
+        {
+            return Element("result", ("errors", e.Message), ("success", "false"));
+        }
+        var parts = definitions.Elements(Wsdl + "message").ToDictionary(m => (string)m.Attribute("name"),
+            m => m.Elements(Wsdl + "part").Select(p => "Object " + Identifier((string)p.Attribute("name"))));
+        var scripts = new List<XElement>();
+        foreach (XElement portType in definitions.Elements(Wsdl + "portType"))
+        {
+            var apex = new StringBuilder("public class " + Identifier((string)portType.Attribute("name")) + " {\n");
+            foreach (XElement operation in portType.Elements(Wsdl + "operation"))
+            {
+                string input = ((string)operation.Element(Wsdl + "input")?.Attribute("message"))?.Split(':').Last();
+                apex.Append("    public void ").Append(Identifier((string)operation.Attribute("name"))).Append('(')
+                    .Append(string.Join(", ", input != null && parts.TryGetValue(input, out var inputParts) ? inputParts : Enumerable.Empty<string>()))
+                    .Append(") {\n    }\n");
+            }
+            scripts.Add(new XElement(Ns + "apexScripts", apex.Append("}\n").ToString()));
+        }
+        return Element("result", scripts, ("success", "true"));
+    }
+
+    static string Identifier(string name) => Regex.Replace(name ?? "", @"\W", "_");
+}
