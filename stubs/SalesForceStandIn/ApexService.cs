@@ -37,24 +37,6 @@ public sealed class ApexService : SoapService
         }
     }
 
-    XElement Response(SoapCall call, params object[] content) => new XElement(Ns + (call.Operation + "Response"), content);
-
-    /// <summary>An element; (name, value) pairs become child elements, other content is added as it is.</summary>
-    XElement Element(string name, params object[] content) =>
-        new XElement(Ns + name, content.Select(c => c is ValueTuple<string, string> pair ? new XElement(Ns + pair.Item1, pair.Item2) : c));
-
-    XElement ExecuteAnonymous(SoapCall call)
-    {
-        string code = call.Value("String");
-        CompileProblem problem = ApexSource.Check(code, null);
-        if (problem == null && call.Header("DebuggingHeader") != null)
-            call.ResponseHeaders.Add(new XElement(Ns + "DebuggingInfo", new XElement(Ns + "debugLog", ApexSource.ExecutionLog(code))));
-        return problem == null
-            ? Element("result", ("column", "-1"), ("compiled", "true"), ("line", "-1"), ("success", "true"))
-            : Element("result", ("column", problem.Column.ToString()), ("compileProblem", problem.Message), ("compiled", "false"),
-                ("line", problem.Line.ToString()), ("success", "false"));
-    }
-
     /// <summary>Checks each script and gives its result; what compiles is kept in State.Apex when keep is true.</summary>
     List<(ApexCode Code, XElement Result)> Compile(IEnumerable<string> scripts, bool triggers, bool keep, string name = "result")
     {

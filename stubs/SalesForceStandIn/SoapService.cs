@@ -21,6 +21,25 @@ public abstract class SoapService
     /// <summary>Answers one request with the element that goes into the response's Body.</summary>
     public abstract XElement Handle(SoapCall call);
 
+    protected XElement Response(SoapCall call, params object[] content) => new XElement(Ns + (call.Operation + "Response"), content);
+
+    /// <summary>An element of the service's namespace; (name, value) pairs become child elements, other content is added as it is.</summary>
+    protected XElement Element(string name, params object[] content) =>
+        new XElement(Ns + name, content.Select(c => c is ValueTuple<string, string> pair ? new XElement(Ns + pair.Item1, pair.Item2) : c));
+
+    /// <summary>The result of anonymous Apex; with a DebuggingHeader, a DebuggingInfo header holds the log of its statements.</summary>
+    protected XElement ExecuteAnonymous(SoapCall call)
+    {
+        string code = call.Value("String");
+        CompileProblem problem = ApexSource.Check(code, null);
+        if (problem == null && call.Header("DebuggingHeader") != null)
+            call.ResponseHeaders.Add(new XElement(Ns + "DebuggingInfo", new XElement(Ns + "debugLog", ApexSource.ExecutionLog(code))));
+        return problem == null
+            ? Element("result", ("column", "-1"), ("compiled", "true"), ("line", "-1"), ("success", "true"))
+            : Element("result", ("column", problem.Column.ToString()), ("compileProblem", problem.Message), ("compiled", "false"),
+                ("line", problem.Line.ToString()), ("success", "false"));
+    }
+
     protected SoapFault UnknownOperation(SoapCall call) =>
         new SoapFault("UNKNOWN_EXCEPTION", "The stand-in does not answer " + call.Operation);
 }

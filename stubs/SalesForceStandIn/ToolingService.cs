@@ -80,11 +80,7 @@ public sealed class ToolingService : SoapService
         }
     }
 
-    XElement Response(SoapCall call, params object[] content) => new XElement(Ns + (call.Operation + "Response"), content);
-
-    /// <summary>A result element; (name, value) pairs become child elements, other content is added as it is.</summary>
-    XElement Result(params object[] content) =>
-        new XElement(Ns + "result", content.Select(c => c is ValueTuple<string, string> pair ? new XElement(Ns + pair.Item1, pair.Item2) : c));
+    XElement Result(params object[] content) => Element("result", content);
 
     XElement Error(string statusCode, string message) =>
         new XElement(Ns + "errors", new XElement(Ns + "message", message), new XElement(Ns + "statusCode", statusCode));
@@ -213,16 +209,4 @@ public sealed class ToolingService : SoapService
         : double.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, out _) ? "double"
         : DateTime.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, out _) ? "datetime"
         : "string";
-
-    XElement ExecuteAnonymous(SoapCall call)
-    {
-        string code = call.Value("String");
-        CompileProblem problem = ApexSource.Check(code, null);
-        if (problem == null && call.Header("DebuggingHeader") != null)
-            call.ResponseHeaders.Add(new XElement(Ns + "DebuggingInfo", new XElement(Ns + "debugLog", ApexSource.ExecutionLog(code))));
-        return problem == null
-            ? Result(("column", "-1"), ("compiled", "true"), ("line", "-1"), ("success", "true"))
-            : Result(("column", problem.Column.ToString()), ("compileProblem", problem.Message), ("compiled", "false"),
-                ("line", problem.Line.ToString()), ("success", "false"));
-    }
 }
