@@ -5,6 +5,7 @@ namespace SalesForceData.SalesForceAPI.Metadata {
         public MetadataPortTypeClient() {
         }
         
+#if NETFRAMEWORK
         public MetadataPortTypeClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -16,6 +17,7 @@ namespace SalesForceData.SalesForceAPI.Metadata {
         public MetadataPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public MetadataPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
