@@ -23,6 +23,7 @@ public sealed class StandInServer : IDisposable
         {
             ['T'] = new ToolingService(State),
             ['s'] = new ApexService(State),
+            ['m'] = new MetadataService(State),
         };
         listener.Prefixes.Add(BaseUrl + "/");
     }
