@@ -1,0 +1,31 @@
+namespace SalesForceData.SalesForceAPI.Partner {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
+    public class DescribeGlobalResult : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private DescribeGlobalSObjectResult[] sobjectsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("sobjects", Order=0)]
+        public DescribeGlobalSObjectResult[] sobjects {
+            get {
+                return this.sobjectsField;
+            }
+            set {
+                this.sobjectsField = value;
+                this.RaisePropertyChanged("sobjects");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace SalesForceData.SalesForceAPI.Partner {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18060")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
+    public class DescribeQuickActionResult : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string nameField;
+        
+        private string targetParentFieldField;
+        
+        private string targetSobjectTypeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("name");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string targetParentField {
+            get {
+                return this.targetParentFieldField;
+            }
+            set {
+                this.targetParentFieldField = value;
+                this.RaisePropertyChanged("targetParentField");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public string targetSobjectType {
+            get {
+                return this.targetSobjectTypeField;
+            }
+            set {
+                this.targetSobjectTypeField = value;
+                this.RaisePropertyChanged("targetSobjectType");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
