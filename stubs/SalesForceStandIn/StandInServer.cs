@@ -22,6 +22,7 @@ public sealed class StandInServer : IDisposable
         services = new Dictionary<char, SoapService>
         {
             ['T'] = new ToolingService(State),
+            ['u'] = new PartnerService(State),
         };
         listener.Prefixes.Add(BaseUrl + "/");
     }

@@ -14,7 +14,7 @@ namespace SalesForceData.SalesForceAPI.Partner {
         
         INVALID_TYPE,
         
-        MISSING_ARGUMENT,
+        REQUIRED_FIELD_MISSING,
         
         UNDELETE_FAILED,
         

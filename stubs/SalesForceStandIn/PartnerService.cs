@@ -1,0 +1,354 @@
+// Part of the plain stand-in server: the stand-in for the Partner service (/services/Soap/u/...), whose real servers can't be had here,
+// answered from the records it holds.
+using System.Text.RegularExpressions;
+using System.Xml;
+using System.Xml.Linq;
+
+namespace SalesForceStandIn;
+
+public sealed class PartnerService : SoapService
+{
+    static readonly XNamespace Ens = "urn:sobject.partner.soap.sforce.com";
+    static readonly Regex Search = new Regex(@"^\s*FIND\s*\{(?<term>[^{}]+)\}(\s+IN\s+ALL\s+FIELDS)?(\s+RETURNING\s+(?<types>\w+(\s*,\s*\w+)*))?\s*$",
+        RegexOptions.IgnoreCase);
+    static readonly Regex QuickAction = new Regex(@"^((?<parent>\w+)\.)?New(?<target>\w+)$");
+
+    readonly RecordStore store;
+    readonly Dictionary<string, IReadOnlyList<string>> locatorFields = new Dictionary<string, IReadOnlyList<string>>();
+
+    public PartnerService(StandInState state)
+        : base(state, "urn:partner.soap.sforce.com")
+    {
+        store = new RecordStore(state);
+    }
+
+    public override XNamespace FaultNamespace => "urn:fault.partner.soap.sforce.com";
+
+    public override XElement Handle(SoapCall call)
+    {
+        if (call.Operation == "login")
+            return Response(call, Result(("metadataServerUrl", call.BaseUrl + "/services/Soap/m/31.0"), ("serverUrl", call.BaseUrl + "/services/Soap/u/28.0"),
+                ("sessionId", State.Login(call.Value("username"), call.Value("password"))), ("userId", State.UserId)));
+        string sessionId = call.RequireSession();
+        switch (call.Operation)
+        {
+            case "logout":
+                State.Invalidate(sessionId);
+                return Response(call);
+            case "invalidateSessions":
+                return Response(call, call.Values("sessionIds").Select(id => State.Invalidate(id)
+                    ? Result(("success", "true"))
+                    : Result(Error("INVALID_SESSION_ID", "invalid session id: " + id), ("success", "false"))));
+            case "getUserInfo":
+                return Response(call, Result(("userId", State.UserId), ("userName", State.Username)));
+            case "getServerTimestamp":
+                return Response(call, Result(("timestamp", Date(DateTime.UtcNow))));
+            case "setPassword":
+                RequireUser(call.Value("userId"));
+                if (string.IsNullOrEmpty(call.Value("password")))
+                    throw new SoapFault("INVALID_NEW_PASSWORD", "the new password is empty", "InvalidNewPasswordFault");
+                State.Password = call.Value("password");
+                return Response(call, Result());
+            case "resetPassword":
+                RequireUser(call.Value("userId"));
+                State.Password = Guid.NewGuid().ToString("N");
+                return Response(call, Result(("password", State.Password)));
+            case "create":
+                return Response(call, call.Body.Children("sObjects").Select(Create));
+            case "update":
+                return Response(call, call.Body.Children("sObjects").Select(Update));
+            case "upsert":
+                return Response(call, call.Body.Children("sObjects").Select(o => Upsert(call.Value("externalIDFieldName"), o)));
+            case "merge":
+                return Response(call, call.Body.Children("request").Select(Merge));
+            case "delete":
+                return Response(call, call.Values("ids").Select(id => Live(id) is Record r ? Changed(r, store.Delete) : NotFound(id)));
+            case "undelete":
+                return Response(call, call.Values("ids").Select(id => Binned(id, "UNDELETE_FAILED", store.Undelete)));
+            case "emptyRecycleBin":
+                return Response(call, call.Values("ids").Select(id => Binned(id, "INVALID_ID_FIELD", store.Purge)));
+            case "retrieve":
+                return Response(call, Retrieve(call));
+            case "query":
+            case "queryAll":
+                Soql soql = Soql.Parse(call.Value("queryString"));
+                return Response(call, QueryResult(store.FirstPage(soql.Run(store, call.Operation == "queryAll"), call.BatchSize(500)), soql.Fields));
+            case "queryMore":
+                string locator = call.Value("queryLocator");
+                QueryPage page = store.NextPage(locator, call.BatchSize(500));
+                locatorFields.Remove(locator, out IReadOnlyList<string> fields);
+                return Response(call, QueryResult(page, fields));
+            case "search":
+                return Response(call, Result(SearchRecords(call.Value("searchString"))));
+            case "getUpdated":
+                return Response(call, Result(Window(call, store.Updated).Select(r => new XElement(Ns + "ids", r.Id)), ("latestDateCovered", call.Value("endDate"))));
+            case "getDeleted":
+                return Response(call, Result(Window(call, store.Deleted).Select(r => new XElement(Ns + "deletedRecords",
+                    new XElement(Ns + "deletedDate", Date(r.DeletedDate.Value)), new XElement(Ns + "id", r.Id))), ("latestDateCovered", call.Value("endDate"))));
+            case "describeGlobal":
+                return Response(call, Result(store.Types.Select(t => new XElement(Ns + "sobjects", TypeNames(t)))));
+            case "describeSearchScopeOrder":
+                return Response(call, store.Types.Select(t => Result(TypeNames(t))));
+            case "describeSObject":
+                return Response(call, Describe(call.Value("sObjectType")));
+            case "describeSObjects":
+                return Response(call, call.Values("sObjectType").Select(Describe));
+            case "describeLayout":
+                string type = RequireType(call.Value("sObjectType"));
+                return Response(call, Result(new XElement(Ns + "layouts", new XElement(Ns + "detailLayoutSections", new XElement(Ns + "heading", type),
+                    Fields(type).Select(f => new XElement(Ns + "layoutRows", new XElement(Ns + "layoutItems", new XElement(Ns + "label", f))))))));
+            case "describeTabs":
+                return Response(call, Result(store.Types.Select(t => new XElement(Ns + "tabs", new XElement(Ns + "sobjectName", t)))));
+            case "describeSearchLayouts":
+                return Response(call, call.Values("sObjectType").Select(t => Result(
+                    Fields(RequireType(t)).Select(f => new XElement(Ns + "searchColumns", new XElement(Ns + "name", f))))));
+            case "describeSoftphoneLayout":
+                return Response(call, Result(new XElement(Ns + "callTypes", store.Types.Select(t => new XElement(Ns + "sections",
+                    new XElement(Ns + "entityApiName", t), Fields(t).Select(f => new XElement(Ns + "items", new XElement(Ns + "itemApiName", f))))))));
+            case "describeDataCategoryGroups":
+                return Response(call, call.Values("sObjectType").SelectMany(t => store.FieldOrder(RequireType(t)).Select(f => Result(
+                    ("categoryCount", Categories(t, f).Count().ToString()), ("name", f), ("sobject", t)))));
+            case "describeDataCategoryGroupStructures":
+                return Response(call, call.Body.Children("pairs").Select(p => (Group: p.ChildValue("dataCategoryGroupName"), Type: RequireType(p.ChildValue("sobject"))))
+                    .Select(p => Result(("name", p.Group), ("sobject", p.Type),
+                        Categories(p.Type, p.Group).Select(c => new XElement(Ns + "topCategories", new XElement(Ns + "name", c))))));
+            case "describeQuickActions":
+                return Response(call, call.Values("quickActions").Select(name => Action(name) is Match m
+                    ? Result(("name", name), m.Groups["parent"].Success ? new XElement(Ns + "targetParentField", m.Groups["parent"].Value + "Id") : null,
+                        ("targetSobjectType", m.Groups["target"].Value))
+                    : throw new SoapFault("INVALID_TYPE", "no such quick action: " + name)));
+            case "describeAvailableQuickActions":
+                string parent = call.Value("parentType");
+                string prefix = string.IsNullOrEmpty(parent) ? "" : RequireType(parent) + ".";
+                return Response(call, store.Types.Where(t => !t.Equals(parent, StringComparison.OrdinalIgnoreCase))
+                    .Select(t => Result(("name", prefix + "New" + t))));
+            case "performQuickActions":
+                return Response(call, call.Body.Children("quickActions").Select(PerformQuickAction));
+            case "process":
+                return Response(call, call.Body.Children("actions").Select(Submit));
+            case "convertLead":
+                return Response(call, call.Body.Children("leadConverts").Select(ConvertLead));
+            case "sendEmail":
+                return Response(call, call.Body.Children("messages").Select(SendEmail));
+            case "sendEmailMessage":
+                return Response(call, call.Values("ids").Select(SendEmailMessage));
+            default:
+                throw UnknownOperation(call);
+        }
+    }
+
+    XElement Response(SoapCall call, params object[] content) => new XElement(Ns + (call.Operation + "Response"), content);
+
+    /// <summary>A result element; (name, value) pairs become child elements, other content is added as it is.</summary>
+    XElement Result(params object[] content) =>
+        new XElement(Ns + "result", content.Select(c => c is ValueTuple<string, string> pair ? new XElement(Ns + pair.Item1, pair.Item2) : c));
+
+    XElement Error(string statusCode, string message) =>
+        new XElement(Ns + "errors", new XElement(Ns + "message", message), new XElement(Ns + "statusCode", statusCode));
+
+    /// <summary>A failed result: the pairs given (those that come before errors), the error, and success false.</summary>
+    XElement Failed(string statusCode, string message, params (string, string)[] before) =>
+        Result(before.Cast<object>().Append(Error(statusCode, message)).Append(("success", "false")).ToArray());
+
+    static string Date(DateTime date) => XmlConvert.ToString(date, XmlDateTimeSerializationMode.Utc);
+
+    static DateTime Date(string date) => XmlConvert.ToDateTime(date, XmlDateTimeSerializationMode.Utc);
+
+    void RequireUser(string userId)
+    {
+        if (userId != State.UserId)
+            throw new SoapFault("INVALID_ID_FIELD", "invalid user id: " + userId, "InvalidIdFault");
+    }
+
+    string RequireType(string type)
+    {
+        if (!store.Holds(type))
+            throw new SoapFault("INVALID_TYPE", "sObject type '" + type + "' is not supported.", "InvalidSObjectFault");
+        return store.Types.First(t => t.Equals(type, StringComparison.OrdinalIgnoreCase));
+    }
+
+    Record Live(string id) => store.Find(id) is Record r && !r.IsDeleted ? r : null;
+
+    XElement NotFound(string id) => store.Find(id) == null
+        ? Failed("INVALID_ID_FIELD", "invalid cross reference id: " + id)
+        : Failed("ENTITY_IS_DELETED", "entity is deleted: " + id);
+
+    /// <summary>Id and the fields a type's records were sent with, in that order.</summary>
+    IEnumerable<string> Fields(string type) => store.FieldOrder(type).Prepend("Id");
+
+    object[] TypeNames(string type) =>
+        new object[] { new XElement(Ns + "keyPrefix", store.All(type, true).First().Id.Substring(0, 3)), new XElement(Ns + "name", type) };
+
+    IEnumerable<string> Categories(string type, string field) =>
+        store.All(type, false).Select(r => r.Value(field)).Where(v => !string.IsNullOrEmpty(v)).Distinct();
+
+    XElement Create(XElement sObject)
+    {
+        string type = sObject.ChildValue("type");
+        return string.IsNullOrEmpty(type)
+            ? Failed("REQUIRED_FIELD_MISSING", "the sObject's type is missing")
+            : Result(("id", store.Create(type, sObject.Elements()).Id), ("success", "true"));
+    }
+
+    XElement Update(XElement sObject)
+    {
+        string id = sObject.ChildValue("Id");
+        if (Live(id) is not Record record)
+            return NotFound(id);
+        store.Update(record, sObject.Elements());
+        return Result(("id", id), ("success", "true"));
+    }
+
+    XElement Upsert(string fieldName, XElement sObject)
+    {
+        string key = sObject.ChildValue(fieldName);
+        List<Record> matches = string.IsNullOrEmpty(key) ? new List<Record>()
+            : store.All(sObject.ChildValue("type") ?? "", false).Where(r => r.Value(fieldName) == key).ToList();
+        if (matches.Count > 1)
+            return Failed("DUPLICATE_EXTERNAL_ID", $"{matches.Count} records have {fieldName} = {key}", ("created", "false"));
+        if (matches.Count == 0)
+        {
+            XElement created = Create(sObject);
+            created.AddFirst(new XElement(Ns + "created", created.ChildValue("success")));
+            return created;
+        }
+        store.Update(matches[0], sObject.Elements());
+        return Result(("created", "false"), ("id", matches[0].Id), ("success", "true"));
+    }
+
+    XElement Merge(XElement request)
+    {
+        XElement master = request.Child("masterRecord");
+        string masterId = master.ChildValue("Id");
+        List<string> mergedIds = request.Children("recordToMergeIds").Select(e => e.Value).ToList();
+        foreach (string id in mergedIds.Prepend(masterId))
+            if (Live(id) == null)
+                return NotFound(id);
+        store.Update(Live(masterId), master.Elements());
+        mergedIds.ForEach(id => store.Delete(Live(id)));
+        return Result(("id", masterId), mergedIds.Select(id => new XElement(Ns + "mergedRecordIds", id)), ("success", "true"));
+    }
+
+    XElement Changed(Record record, Action<Record> change)
+    {
+        change(record);
+        return Result(("id", record.Id), ("success", "true"));
+    }
+
+    /// <summary>Undeletes or purges a record of the recycle bin; any other id fails with the code given.</summary>
+    XElement Binned(string id, string notBinned, Action<Record> change) =>
+        store.Find(id) is not Record record ? NotFound(id)
+        : record.IsDeleted ? Changed(record, change)
+        : Failed(notBinned, "not in the recycle bin: " + id);
+
+    IEnumerable<XElement> Retrieve(SoapCall call)
+    {
+        string type = RequireType(call.Value("sObjectType"));
+        string[] fields = call.Value("fieldList").Split(',', StringSplitOptions.TrimEntries | StringSplitOptions.RemoveEmptyEntries);
+        return call.Values("ids").Select(id => Live(id) is Record r && r.Type == type
+            ? RecordXml("result", r, fields)
+            : new XElement(Ns + "result", new XAttribute(StandInServer.Xsi + "nil", "true")));
+    }
+
+    XElement QueryResult(QueryPage page, IReadOnlyList<string> fields)
+    {
+        if (page.Locator != null)
+            locatorFields[page.Locator] = fields;
+        return Result(("done", page.Locator == null ? "true" : "false"),
+            new XElement(Ns + "queryLocator", page.Locator ?? (object)new XAttribute(StandInServer.Xsi + "nil", "true")),
+            page.Records.Select(r => RecordXml("records", r, fields)), ("size", page.Size.ToString()));
+    }
+
+    /// <summary>A record with its type, Id and those of the fields named that it holds, in the order of the type's fields.</summary>
+    XElement RecordXml(string name, Record record, IEnumerable<string> fields) =>
+        new XElement(Ns + name, new XElement(Ens + "type", record.Type), new XElement(Ens + "Id", record.Id),
+            store.InFieldOrder(record.Type, fields).Where(record.Fields.ContainsKey).Select(f => new XElement(Ens + record.Fields[f].Name.LocalName, record.Fields[f].Value)));
+
+    /// <summary>FIND {term} [IN ALL FIELDS] [RETURNING type, ...]: the live records with a field that holds the term.</summary>
+    IEnumerable<XElement> SearchRecords(string searchString)
+    {
+        Match search = Search.Match(searchString ?? "");
+        if (!search.Success)
+            throw new SoapFault("MALFORMED_SEARCH", "unexpected token in search: " + searchString, "MalformedSearchFault");
+        string term = search.Groups["term"].Value.Trim();
+        IEnumerable<string> types = search.Groups["types"].Success ? search.Groups["types"].Value.Split(',').Select(t => t.Trim()) : store.Types;
+        return types.SelectMany(t => store.All(t, false))
+            .Where(r => r.Fields.Values.Any(f => f.Value.Contains(term, StringComparison.OrdinalIgnoreCase)))
+            .Select(r => new XElement(Ns + "searchRecords", RecordXml("record", r, r.Fields.Keys)));
+    }
+
+    IEnumerable<Record> Window(SoapCall call, Func<string, DateTime, DateTime, IEnumerable<Record>> select) =>
+        select(RequireType(call.Value("sObjectType")), Date(call.Value("startDate")), Date(call.Value("endDate")));
+
+    XElement Describe(string type)
+    {
+        type = RequireType(type);
+        return Result(Fields(type).Select(f => new XElement(Ns + "fields", new XElement(Ns + "name", f))), TypeNames(type));
+    }
+
+    /// <summary>A quick action named [ParentType.]New&lt;type&gt; for a type held; null for any other name.</summary>
+    Match Action(string name) =>
+        QuickAction.Match(name ?? "") is Match m && m.Success && store.Holds(m.Groups["target"].Value)
+            && (!m.Groups["parent"].Success || store.Holds(m.Groups["parent"].Value)) ? m : null;
+
+    XElement PerformQuickAction(XElement request)
+    {
+        string name = request.ChildValue("quickActionName");
+        if (Action(name) is not Match action)
+            return Failed("INVALID_TYPE", "no such quick action: " + name, ("created", "false"));
+        string target = RequireType(action.Groups["target"].Value), parentId = request.ChildValue("parentId");
+        XElement parent = action.Groups["parent"].Success && !string.IsNullOrEmpty(parentId) ? new XElement(action.Groups["parent"].Value + "Id", parentId) : null;
+        return Result(("created", "true"), request.Children("records").Select(r => store.Create(target, r.Elements().Append(parent).Where(f => f != null)))
+            .Select(r => new XElement(Ns + "ids", r.Id)).ToList(), ("success", "true"));
+    }
+
+    /// <summary>Answers a submission for approval for a record held; the next approvers given are its actors.</summary>
+    XElement Submit(XElement action)
+    {
+        string id = action.ChildValue("objectId");
+        if (Live(id) == null)
+            return NotFound(id);
+        return Result(action.Children("nextApproverIds").Select(a => new XElement(Ns + "actorIds", a.Value)), ("entityId", id), ("success", "true"));
+    }
+
+    XElement ConvertLead(XElement convert)
+    {
+        string leadId = convert.ChildValue("leadId");
+        if (Live(leadId) is not Record lead || lead.Type != "Lead")
+            return Failed("INVALID_ID_FIELD", "no lead with id " + leadId);
+        IEnumerable<XElement> Copy(params (string To, string From)[] fields) =>
+            fields.Where(f => !string.IsNullOrEmpty(lead.Value(f.From))).Select(f => new XElement(f.To, lead.Value(f.From)));
+        string accountId = store.Create("Account", Copy(("Name", "Company"))).Id;
+        string contactId = store.Create("Contact", Copy(("FirstName", "FirstName"), ("LastName", "LastName"), ("Email", "Email"), ("Phone", "Phone"))
+            .Append(new XElement("AccountId", accountId))).Id;
+        string opportunityName = convert.ChildValue("opportunityName");
+        string opportunityId = convert.ChildValue("doNotCreateOpportunity") == "true" ? null : store.Create("Opportunity",
+            (string.IsNullOrEmpty(opportunityName) ? Copy(("Name", "Company")) : new[] { new XElement("Name", opportunityName) })
+            .Append(new XElement("AccountId", accountId))).Id;
+        store.Update(lead, new[] { new XElement("Status", convert.ChildValue("convertedStatus")), new XElement("IsConverted", "true"),
+            new XElement("ConvertedAccountId", accountId), new XElement("ConvertedContactId", contactId),
+            opportunityId == null ? null : new XElement("ConvertedOpportunityId", opportunityId) }.Where(f => f != null));
+        return Result(("accountId", accountId), ("contactId", contactId), ("leadId", leadId),
+            opportunityId == null ? new XElement(Ns + "opportunityId", new XAttribute(StandInServer.Xsi + "nil", "true")) : new XElement(Ns + "opportunityId", opportunityId),
+            ("success", "true"));
+    }
+
+    /// <summary>Keeps a message with recipients as a sent EmailMessage record.</summary>
+    XElement SendEmail(XElement message)
+    {
+        List<string> to = message.Children("toAddresses").Select(e => e.Value).Where(a => a.Length > 0).ToList();
+        if (to.Count == 0)
+            return Failed("UNSPECIFIED_EMAIL_ADDRESS", "the message has no recipient");
+        store.Create("EmailMessage", new[] { new XElement("Subject", message.ChildValue("subject")), new XElement("ToAddress", string.Join("; ", to)),
+            new XElement("TextBody", message.ChildValue("plainTextBody")), new XElement("Status", "Sent") });
+        return Result(("success", "true"));
+    }
+
+    XElement SendEmailMessage(string id)
+    {
+        if (Live(id) is not Record message || message.Type != "EmailMessage")
+            return Failed("INVALID_ID_FIELD", "no email message with id " + id);
+        store.Update(message, new[] { new XElement("Status", "Sent") });
+        return Result(("success", "true"));
+    }
+}
