@@ -50,7 +50,7 @@ public sealed class MetadataService : SoapService
                 }));
             case "readMetadata":
                 return Response(call, new XElement(Ns + "result", call.Values("fullNames").Select(n => Get(type, n)).Where(c => c != null)
-                    .Select(c => new XElement(Ns + "records", call.XsiType(c.Type), c.Fields))));
+                    .Select(c => new XElement(Ns + "records", XsiType(c.Type), c.Fields))));
             case "renameMetadata":
                 return Response(call, Rename(type, call.Value("oldFullName"), call.Value("newFullName")));
             case "deleteMetadata":

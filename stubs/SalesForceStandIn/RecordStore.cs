@@ -28,7 +28,8 @@ public sealed class RecordStore
 {
     readonly StandInState state;
     readonly List<Record> records = new List<Record>();
-    readonly Dictionary<string, (List<Record> Remaining, int Size)> pages = new Dictionary<string, (List<Record>, int)>();
+    readonly Dictionary<string, (List<Record> Remaining, int Size, IReadOnlyList<string> Fields)> pages =
+        new Dictionary<string, (List<Record>, int, IReadOnlyList<string>)>();
     readonly Dictionary<string, List<string>> fieldOrders = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
 
     /// <summary>A store that holds the user the stand-in was started with.</summary>
@@ -125,22 +126,22 @@ public sealed class RecordStore
         All(type, true).Where(r => r.IsDeleted && r.DeletedDate >= start.ToUniversalTime() && r.DeletedDate <= end.ToUniversalTime());
 
     /// <summary>The first batch of a query's records; the rest are kept under the page's query locator.</summary>
-    public QueryPage FirstPage(List<Record> selected, int batchSize) => Take(selected, selected.Count, batchSize);
+    public QueryPage FirstPage(List<Record> selected, IReadOnlyList<string> fields, int batchSize) => Take(selected, selected.Count, fields, batchSize);
 
     public QueryPage NextPage(string locator, int batchSize)
     {
         if (locator == null || !pages.Remove(locator, out var kept))
             throw new SoapFault("INVALID_QUERY_LOCATOR", "invalid query locator", "InvalidQueryLocatorFault");
-        return Take(kept.Remaining, kept.Size, batchSize);
+        return Take(kept.Remaining, kept.Size, kept.Fields, batchSize);
     }
 
-    QueryPage Take(List<Record> records, int size, int batchSize)
+    QueryPage Take(List<Record> records, int size, IReadOnlyList<string> fields, int batchSize)
     {
-        var page = new QueryPage { Records = records.Take(batchSize).ToList(), Size = size };
+        var page = new QueryPage { Records = records.Take(batchSize).ToList(), Size = size, Fields = fields };
         if (records.Count > batchSize)
         {
             page.Locator = state.NewId("QueryLocator");
-            pages[page.Locator] = (records.Skip(batchSize).ToList(), size);
+            pages[page.Locator] = (records.Skip(batchSize).ToList(), size, fields);
         }
         return page;
     }
@@ -152,6 +153,9 @@ public sealed class QueryPage
 
     /// <summary>Null when no records are left.</summary>
     public string Locator { get; set; }
+
+    /// <summary>The fields the query asked for.</summary>
+    public IReadOnlyList<string> Fields { get; set; }
 
     /// <summary>The number of records the whole query selected.</summary>
     public int Size { get; set; }

@@ -1,4 +1,5 @@
 // Part of the plain stand-in server: the base of its four services, one SOAP request, and a SOAP fault.
+using System.Xml;
 using System.Xml.Linq;
 
 namespace SalesForceStandIn;
@@ -40,6 +41,22 @@ public abstract class SoapService
                 ("line", problem.Line.ToString()), ("success", "false"));
     }
 
+    protected XElement Error(string statusCode, string message) =>
+        new XElement(Ns + "errors", new XElement(Ns + "message", message), new XElement(Ns + "statusCode", statusCode));
+
+    protected static string Date(DateTime date) => XmlConvert.ToString(date, XmlDateTimeSerializationMode.Utc);
+
+    protected static DateTime Date(string date) => XmlConvert.ToDateTime(date, XmlDateTimeSerializationMode.Utc);
+
+    /// <summary>An xsi:type attribute naming a type of the service's namespace.</summary>
+    protected static XAttribute XsiType(string typeName) => new XAttribute(StandInServer.Xsi + "type", "tns:" + typeName);
+
+    /// <summary>The same element, with it and its descendants moved into the service's namespace.</summary>
+    protected XElement InServiceNamespace(XElement element) =>
+        new XElement(Ns + element.Name.LocalName,
+            element.Attributes().Where(a => !a.IsNamespaceDeclaration),
+            element.HasElements ? element.Elements().Select(InServiceNamespace) : (object)element.Value);
+
     protected SoapFault UnknownOperation(SoapCall call) =>
         new SoapFault("UNKNOWN_EXCEPTION", "The stand-in does not answer " + call.Operation);
 }
@@ -48,12 +65,10 @@ public sealed class SoapCall
 {
     readonly StandInState state;
     readonly List<XElement> headers;
-    readonly SoapService service;
 
-    internal SoapCall(StandInState state, SoapService service, XElement body, IEnumerable<XElement> headers, string baseUrl)
+    internal SoapCall(StandInState state, XElement body, IEnumerable<XElement> headers, string baseUrl)
     {
         this.state = state;
-        this.service = service;
         this.headers = headers.ToList();
         Body = body;
         BaseUrl = baseUrl;
@@ -85,13 +100,6 @@ public sealed class SoapCall
 
     public IEnumerable<string> Values(string name) => Body.Children(name).Select(e => e.Value);
 
-    public XAttribute XsiType(string typeName) => new XAttribute(StandInServer.Xsi + "type", "tns:" + typeName);
-
-    /// <summary>The same element, with it and its descendants moved into the service's namespace.</summary>
-    public XElement InServiceNamespace(XElement element) =>
-        new XElement(service.Ns + element.Name.LocalName,
-            element.Attributes().Where(a => !a.IsNamespaceDeclaration),
-            element.HasElements ? element.Elements().Select(InServiceNamespace) : (object)element.Value);
 }
 
 public sealed class SoapFault : Exception

@@ -24,6 +24,7 @@ public sealed class StandInServer : IDisposable
             ['T'] = new ToolingService(State),
             ['s'] = new ApexService(State),
             ['m'] = new MetadataService(State),
+            ['u'] = new PartnerService(State),
         };
         listener.Prefixes.Add(BaseUrl + "/");
     }
@@ -66,7 +67,7 @@ public sealed class StandInServer : IDisposable
             return;
         }
         XElement request = XDocument.Load(context.Request.InputStream).Root;
-        var call = new SoapCall(State, service, request.Element(Envelope + "Body").Elements().First(),
+        var call = new SoapCall(State, request.Element(Envelope + "Body").Elements().First(),
             request.Element(Envelope + "Header")?.Elements() ?? Enumerable.Empty<XElement>(), BaseUrl);
         XElement answer;
         try
