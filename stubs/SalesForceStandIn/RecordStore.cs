@@ -36,8 +36,8 @@ public sealed class RecordStore
     public RecordStore(StandInState state)
     {
         this.state = state;
-        var user = new Record { Id = state.UserId, Type = "User", Created = DateTime.UtcNow, Modified = DateTime.UtcNow };
-        user.Fields["Username"] = new XElement("Username", state.Username);
+        var user = new Record { Id = state.UserId, Type = "User", Created = DateTime.UtcNow };
+        Update(user, new[] { new XElement("Username", state.Username) });
         records.Add(user);
     }
 
