@@ -72,9 +72,10 @@ public sealed class ToolingService : RecordService
 
     protected override string TypeOf(XElement sObject) => sObject.Attribute(StandInServer.Xsi + "type")?.Value.Split(':').Last();
 
+    /// <summary>The record with the fields asked for, by name in ordinal order, as the Tooling sObject types list them.</summary>
     protected override XElement RecordXml(string name, Record record, IEnumerable<string> fields) =>
         new XElement(Ns + name, XsiType(record.Type), new XElement(Ns + "Id", record.Id),
-            Store.InFieldOrder(record.Type, fields).Where(record.Fields.ContainsKey).Select(f => InServiceNamespace(record.Fields[f])));
+            fields.Where(record.Fields.ContainsKey).Select(f => record.Fields[f]).OrderBy(f => f.Name.LocalName, StringComparer.Ordinal).Select(InServiceNamespace));
 
     XElement Login(SoapCall call)
     {

@@ -96,6 +96,14 @@ public class ToolingTests
         Assert.Equal(new[] { "class One { Integer i; }", "class Two { }", "class Three {}" }, read.Cast<ApexClassMember>().Select(m => m.Body));
         Assert.All(read.Cast<ApexClassMember>(), m => Assert.Equal("T2", m.MetadataContainerId));
 
+        // Fields first written by a later call are read back with the rest.
+        string coverage = client.create(session, new sObject[] { new ApexCodeCoverage { TestMethodName = "testT2", NumLinesCovered = 7, NumLinesCoveredSpecified = true } })[0].id;
+        Assert.True(client.update(session, new sObject[] { new ApexCodeCoverage { Id = coverage, NumLinesCovered = 9, NumLinesCoveredSpecified = true } })[0].success);
+        using (Headers(client, session.sessionId))
+            Assert.False(client.upsert("TestMethodName", new sObject[] { new ApexCodeCoverage { TestMethodName = "testT2", NumLinesUncovered = 2, NumLinesUncoveredSpecified = true } })[0].created);
+        var covered = (ApexCodeCoverage)client.retrieve(session, "TestMethodName, NumLinesCovered, NumLinesUncovered", "ApexCodeCoverage", new[] { coverage })[0];
+        Assert.Equal(("testT2", 9, 2), (covered.TestMethodName, covered.NumLinesCovered, covered.NumLinesUncovered));
+
         DeleteResult[] deleted = client.delete(session, new[] { ids[0], ids[1], upserted[1].id, "a99000000000000000" });
         Assert.Equal(new[] { true, true, true, false }, deleted.Select(r => r.success));
         Assert.Equal(StatusCode.INVALID_ID_FIELD, deleted[3].errors[0].statusCode);
