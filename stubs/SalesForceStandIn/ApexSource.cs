@@ -47,12 +47,12 @@ public static class ApexSource
 
     public static string DeclaredName(string code, string keyword)
     {
-        Match name = Regex.Match(code ?? "", $@"\b{keyword}\s+(\w+)", RegexOptions.IgnoreCase);
+        Match name = Regex.Match(Bare(code), $@"\b{keyword}\s+(\w+)", RegexOptions.IgnoreCase);
         return name.Success ? name.Groups[1].Value : null;
     }
 
     public static IEnumerable<string> TestMethods(string code) =>
-        TestMethod.Matches(code ?? "").Select(m => m.Groups["name"].Value).Distinct();
+        TestMethod.Matches(Bare(code)).Select(m => m.Groups["name"].Value).Distinct();
 
     /// <summary>The debug log of running anonymous code: one line for each statement it received.</summary>
     public static string ExecutionLog(string code)
@@ -85,12 +85,22 @@ public static class ApexSource
                 depth--;
             if (inStatement && depth == 0 && (c == ';' || c == '}'))
             {
-                yield return (startLine, Regex.Replace(code.Substring(start, index - start + (c == '}' ? 1 : 0)), @"\s+", " ").Trim());
+                if (index > start || c == '}')
+                    yield return (startLine, Regex.Replace(code.Substring(start, index - start + (c == '}' ? 1 : 0)), @"\s+", " ").Trim());
                 inStatement = false;
             }
         }
         if (inStatement && code.Substring(start).Trim().Length > 0)
             yield return (startLine, Regex.Replace(code.Substring(start), @"\s+", " ").Trim());
+    }
+
+    /// <summary>The code with its comments and string literals blanked out.</summary>
+    static string Bare(string code)
+    {
+        char[] bare = (code ?? "").Select(c => c == '\n' ? c : ' ').ToArray();
+        foreach (var (c, _, _, index) in Code(code))
+            bare[index] = c;
+        return new string(bare);
     }
 
     /// <summary>The characters of the code outside comments and string literals, with their line, column and index.</summary>

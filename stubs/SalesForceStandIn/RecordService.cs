@@ -60,7 +60,7 @@ public abstract class RecordService : SoapService
     /// <summary>Updates the one live record of the type whose field holds the sObject's value, else creates one.</summary>
     protected XElement Upsert(string fieldName, XElement sObject, string duplicateCode)
     {
-        string key = sObject.ChildValue(fieldName);
+        string key = sObject.Elements().FirstOrDefault(e => e.Name.LocalName.Equals(fieldName, StringComparison.OrdinalIgnoreCase))?.Value;
         List<Record> matches = string.IsNullOrEmpty(key) ? new List<Record>()
             : Store.All(TypeOf(sObject) ?? "", false).Where(r => r.Value(fieldName) == key).ToList();
         if (matches.Count > 1)

@@ -41,7 +41,8 @@ public sealed class RecordStore
         records.Add(user);
     }
 
-    public IEnumerable<string> Types => records.Select(r => r.Type).Distinct(StringComparer.OrdinalIgnoreCase);
+    /// <summary>The types that records were ever made of, purged ones included.</summary>
+    public IEnumerable<string> Types => fieldOrders.Keys;
 
     public bool Holds(string type) => Types.Contains(type, StringComparer.OrdinalIgnoreCase);
 

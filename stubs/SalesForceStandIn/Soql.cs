@@ -46,17 +46,26 @@ public sealed class Soql
             Match condition = Condition.Match(where);
             if (!condition.Success)
                 throw Malformed(text);
-            string value = condition.Groups["value"].Value;
-            all.Add((condition.Groups["field"].Value, condition.Groups["op"].Value.ToUpperInvariant(),
-                value.StartsWith('\'') ? Regex.Unescape(value[1..^1]) : value));
+            string value = condition.Groups["value"].Value, op = condition.Groups["op"].Value.ToUpperInvariant();
+            all.Add((condition.Groups["field"].Value, op,
+                value.StartsWith('\'') ? Unescape(value[1..^1], op == "LIKE") : value.Equals("null", StringComparison.OrdinalIgnoreCase) ? null : value));
             where = where.Substring(condition.Length);
+            if (condition.Groups["join"].Length > 0 && where.Trim().Length == 0)
+                throw Malformed(text);
             if (condition.Groups["join"].Value.Equals("OR", StringComparison.OrdinalIgnoreCase))
                 soql.anyOf.Add(all = new List<(string, string, string)>());
-            else if (condition.Groups["join"].Length > 0 && where.Trim().Length == 0)
-                throw Malformed(text);
         }
         return soql;
     }
+
+    /// <summary>A quoted value's text: \n, \r, \t, \b and \f as in SOQL, any other escaped character as itself; LIKE keeps \%, \_ and \\ escaped.</summary>
+    static string Unescape(string text, bool like) =>
+        Regex.Replace(text, @"\\(.)", m => m.Groups[1].Value switch
+        {
+            "n" => "\n", "r" => "\r", "t" => "\t", "b" => "\b", "f" => "\f",
+            "%" or "_" or "\\" when like => m.Value,
+            var other => other,
+        }, RegexOptions.Singleline);
 
     static SoapFault Malformed(string text) =>
         new SoapFault("MALFORMED_QUERY", "unexpected token in query: " + text, "MalformedQueryFault");
@@ -66,9 +75,10 @@ public sealed class Soql
         {
             string actual = record.Value(c.Field);
             if (c.Op == "LIKE")
-                return actual != null && Regex.IsMatch(actual,
-                    "^" + Regex.Escape(c.Value).Replace("%", ".*").Replace("_", ".") + "$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            bool equal = c.Value.Equals("null", StringComparison.OrdinalIgnoreCase)
+                return actual != null && c.Value != null && Regex.IsMatch(actual, "^" + Regex.Replace(c.Value, @"\\.|%|_|[^\\%_]+",
+                    m => m.Value == "%" ? ".*" : m.Value == "_" ? "." : Regex.Escape(m.Value[0] == '\\' ? m.Value[1..] : m.Value),
+                    RegexOptions.Singleline) + "$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            bool equal = c.Value == null
                 ? string.IsNullOrEmpty(actual)
                 : string.Equals(actual, c.Value, StringComparison.OrdinalIgnoreCase);
             return c.Op == "=" ? equal : !equal;

@@ -50,7 +50,12 @@ public sealed class StandInServer : IDisposable
             catch (Exception e)
             {
                 Console.Error.WriteLine(e);
-                context.Response.Abort();
+                try
+                {
+                    context.Response.StatusCode = 500;
+                    context.Response.Close();
+                }
+                catch (Exception) { context.Response.Abort(); }
             }
         }
     }
