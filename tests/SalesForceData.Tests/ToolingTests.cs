@@ -136,7 +136,10 @@ public class ToolingTests
             Assert.Equal("INVALID_QUERY_LOCATOR", Assert.Throws<FaultException>(() => client.queryMore(first.queryLocator)).Code.Name);
         }
 
-        Assert.Equal("class B {}", ((ApexClassMember)client.retrieve(session, "Body", "ApexClassMember", new[] { ids[1] })[0]).Body);
+        sObject[] read = client.retrieve(session, "Body", "ApexClassMember", new[] { ids[1], ids[2], "a99000000000000000" });
+        Assert.Equal("class B {}", ((ApexClassMember)read[0]).Body);
+        Assert.Null(read[1]);
+        Assert.Null(read[2]);
         foreach (string malformed in new[] { "SELECT FROM ApexClassMember", "SELECT Id FROM ApexClassMember WHERE Body", "DELETE ApexClassMember" })
             Assert.Equal("MALFORMED_QUERY", Assert.Throws<FaultException>(() => client.query(session, malformed)).Code.Name);
         Assert.Equal("INVALID_TYPE", Assert.Throws<FaultException>(() => client.query(session, "SELECT Id FROM NoSuchType")).Code.Name);

@@ -324,7 +324,7 @@ namespace SalesForceData.SalesForceAPI.Tooling {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class retrieveResponse {
         
-        [System.Xml.Serialization.XmlElementAttribute("result")]
+        [System.Xml.Serialization.XmlElementAttribute("result", IsNullable=true)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:tooling.soap.sforce.com", Order=0)]
         public sObject[] result;
         
