@@ -21,7 +21,7 @@ public sealed class ToolingService : RecordService
                 State.Invalidate(sessionId);
                 return Response(call);
             case "getUserInfo":
-                return Response(call, new XElement(Ns + "result", UserInfo()));
+                return Response(call, Result(UserInfo()));
             case "getServerTimestamp":
                 return Response(call, Result(("timestamp", Date(DateTime.UtcNow))));
             case "setPassword":
@@ -52,9 +52,7 @@ public sealed class ToolingService : RecordService
                 return Response(call, Replication(call));
             case "describeGlobal":
                 return Response(call, Result(("encoding", "UTF-8"), ("maxBatchSize", "200"),
-                    Store.Types.Select(t => new XElement(Ns + "sobjects",
-                        new XElement(Ns + "keyPrefix", Store.All(t, true).First().Id.Substring(0, 3)),
-                        new XElement(Ns + "label", t), new XElement(Ns + "name", t), new XElement(Ns + "queryable", "true")))));
+                    Store.Types.Select(t => Element("sobjects", TypeDescription(t, Store.All(t, true).First().Id.Substring(0, 3), null)))));
             case "describeSObject":
                 return Response(call, Describe(call.Value("type")));
             case "describeSObjects":
@@ -82,22 +80,47 @@ public sealed class ToolingService : RecordService
         string sessionId = State.Login(call.Value("username"), call.Value("password"));
         return Result(("metadataServerUrl", call.BaseUrl + "/services/Soap/m/31.0"), ("passwordExpired", "false"), ("sandbox", "false"),
             ("serverUrl", call.BaseUrl + "/services/Soap/T/28.0"), ("sessionId", sessionId), ("userId", State.UserId),
-            new XElement(Ns + "userInfo", UserInfo()));
+            Element("userInfo", UserInfo()));
     }
 
-    object[] UserInfo() =>
-        new object[] { new XElement(Ns + "sessionSecondsValid", 7200), new XElement(Ns + "userId", State.UserId), new XElement(Ns + "userName", State.Username) };
+    /// <summary>The one user; what the stand-in doesn't model is false, 0, empty or nil.</summary>
+    object[] UserInfo() => new object[] { ("accessibilityMode", "false"), Nil("currencySymbol"), ("orgAttachmentFileSizeLimit", "0"),
+        Nil("orgDefaultCurrencyIsoCode"), ("orgDisallowHtmlAttachments", "false"), ("orgHasPersonAccounts", "false"), ("organizationId", ""),
+        ("organizationMultiCurrency", "false"), ("organizationName", ""), ("profileId", ""), Nil("roleId"), ("sessionSecondsValid", "7200"),
+        Nil("userDefaultCurrencyIsoCode"), ("userEmail", State.Username), ("userFullName", ""), ("userId", State.UserId), ("userLanguage", ""),
+        ("userLocale", ""), ("userName", State.Username), ("userTimeZone", ""), ("userType", ""), ("userUiSkin", "") };
+
+    XElement Nil(string name) => new XElement(Ns + name, new XAttribute(StandInServer.Xsi + "nil", "true"));
+
+    static string Bool(bool value) => value ? "true" : "false";
+
+    /// <summary>A type held, as describeGlobal and describeSObject tell it: records are written, read, deleted and replicated.</summary>
+    static object[] TypeDescription(string type, string keyPrefix, IEnumerable<XElement> fields) => new object[] {
+        ("activateable", "false"), ("createable", "true"), ("custom", "false"), ("customSetting", "false"), ("deletable", "true"),
+        ("deprecatedAndHidden", "false"), ("feedEnabled", "false"), fields, ("keyPrefix", keyPrefix), ("label", type), ("labelPlural", type),
+        ("layoutable", "false"), ("mergeable", "false"), ("name", type), ("queryable", "true"), ("replicateable", "true"),
+        ("retrieveable", "true"), ("searchable", "false"), ("triggerable", "false"), ("undeletable", "false"), ("updateable", "true") };
 
     XElement Describe(string type)
     {
         List<Record> records = Store.All(RequireType(type), true).ToList();
         var fields = new List<string> { "Id" };
         fields.AddRange(Store.FieldOrder(type));
-        return Result(("createable", "true"), ("deletable", "true"),
-            fields.Select(f => new XElement(Ns + "fields", new XElement(Ns + "label", f), new XElement(Ns + "name", f),
-                new XElement(Ns + "type", FieldType(f, records.Select(r => r.Value(f)).FirstOrDefault(v => !string.IsNullOrEmpty(v)))))),
-            ("keyPrefix", records[0].Id.Substring(0, 3)), ("label", records[0].Type), ("name", records[0].Type),
-            ("queryable", "true"), ("updateable", "true"));
+        IEnumerable<XElement> described = fields.Select(f => FieldXml(f, FieldType(f, records.Select(r => r.Value(f)).FirstOrDefault(v => !string.IsNullOrEmpty(v)))));
+        return Result(TypeDescription(records[0].Type, records[0].Id.Substring(0, 3), described)
+            .Concat(new[] { Nil("urlDetail"), Nil("urlEdit"), Nil("urlNew") }).ToArray());
+    }
+
+    /// <summary>A field: the Id is set by the stand-in and unique; any other field is written by the caller and may be empty.</summary>
+    XElement FieldXml(string name, string type)
+    {
+        bool id = name == "Id";
+        return Element("fields", ("autoNumber", "false"), ("byteLength", "0"), ("calculated", "false"), ("caseSensitive", "false"),
+            ("createable", Bool(!id)), ("custom", "false"), ("defaultedOnCreate", Bool(id)), ("deprecatedAndHidden", "false"), ("digits", "0"),
+            ("filterable", "true"), ("groupable", "false"), ("idLookup", Bool(id)), ("label", name), ("length", "0"), ("name", name),
+            ("nameField", "false"), ("nillable", Bool(!id)), ("permissionable", "false"), ("precision", "0"), ("restrictedPicklist", "false"),
+            ("scale", "0"), ("soapType", id ? "tns:ID" : "xsd:" + (type == "datetime" ? "dateTime" : type)), ("type", type),
+            ("unique", Bool(id)), ("updateable", Bool(!id)));
     }
 
     /// <summary>The field's type, as far as its name and a value it holds tell.</summary>

@@ -46,6 +46,7 @@ public class ToolingTests
         Assert.StartsWith(standIn.BaseUrl, login.serverUrl);
         Assert.StartsWith(standIn.BaseUrl, login.metadataServerUrl);
         Assert.False(string.IsNullOrEmpty(login.sessionId));
+        Assert.Equal((login.userId, StandInFixture.Username), (login.userInfo.userId, login.userInfo.userName));
         LoginResult second = client.login(StandInFixture.Username, StandInFixture.Password);
         using (Headers(client, login.sessionId))
         {
@@ -151,7 +152,7 @@ public class ToolingTests
         var (client, session) = LoggedIn();
         string id = client.create(session, new sObject[] { Member("T4", "class D {}") })[0].id;
 
-        Assert.Contains(client.describeGlobal(session).sobjects, s => s.name == "ApexClassMember");
+        Assert.Contains(client.describeGlobal(session).sobjects, s => s.name == "ApexClassMember" && s.queryable && s.keyPrefix == id.Substring(0, 3));
         DescribeSObjectResult member = client.describeSObject(session, "ApexClassMember");
         Assert.Equal("ApexClassMember", member.name);
         Assert.Contains(member.fields, f => f.name == "Body" && f.type == "string");
