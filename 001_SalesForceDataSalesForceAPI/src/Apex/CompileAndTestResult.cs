@@ -8,6 +8,10 @@ namespace SalesForceData.SalesForceAPI.Apex {
     public class CompileAndTestResult : object, System.ComponentModel.INotifyPropertyChanged {
         private CompileClassResult[] classesField;
 
+        private DeleteApexResult[] deleteClassesField;
+
+        private DeleteApexResult[] deleteTriggersField;
+
         private RunTestsResult runTestsResultField;
 
         private bool successField;
@@ -27,7 +31,31 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("deleteClasses", Order=1)]
+        public DeleteApexResult[] deleteClasses {
+            get {
+                return this.deleteClassesField;
+            }
+            set {
+                this.deleteClassesField = value;
+                this.RaisePropertyChanged("deleteClasses");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("deleteTriggers", Order=2)]
+        public DeleteApexResult[] deleteTriggers {
+            get {
+                return this.deleteTriggersField;
+            }
+            set {
+                this.deleteTriggersField = value;
+                this.RaisePropertyChanged("deleteTriggers");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public RunTestsResult runTestsResult {
             get {
                 return this.runTestsResultField;
@@ -39,7 +67,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public bool success {
             get {
                 return this.successField;
@@ -51,7 +79,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("triggers", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("triggers", Order=5)]
         public CompileTriggerResult[] triggers {
             get {
                 return this.triggersField;

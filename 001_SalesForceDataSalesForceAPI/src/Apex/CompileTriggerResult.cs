@@ -6,6 +6,10 @@ namespace SalesForceData.SalesForceAPI.Apex {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/08/apex")]
     public class CompileTriggerResult : object, System.ComponentModel.INotifyPropertyChanged {
+        private int bodyCrcField;
+
+        private bool bodyCrcFieldSpecified;
+
         private int columnField;
 
         private string idField;
@@ -20,6 +24,30 @@ namespace SalesForceData.SalesForceAPI.Apex {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int bodyCrc {
+            get {
+                return this.bodyCrcField;
+            }
+            set {
+                this.bodyCrcField = value;
+                this.RaisePropertyChanged("bodyCrc");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool bodyCrcSpecified {
+            get {
+                return this.bodyCrcFieldSpecified;
+            }
+            set {
+                this.bodyCrcFieldSpecified = value;
+                this.RaisePropertyChanged("bodyCrcSpecified");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public int column {
             get {
                 return this.columnField;
@@ -31,7 +59,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public string id {
             get {
                 return this.idField;
@@ -43,7 +71,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public int line {
             get {
                 return this.lineField;
@@ -55,7 +83,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public string name {
             get {
                 return this.nameField;
@@ -67,7 +95,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public string problem {
             get {
                 return this.problemField;
@@ -79,7 +107,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public bool success {
             get {
                 return this.successField;

@@ -12,6 +12,10 @@ namespace SalesForceData.SalesForceAPI.Apex {
 
         private bool compiledField;
 
+        private string exceptionMessageField;
+
+        private string exceptionStackTraceField;
+
         private int lineField;
 
         private bool successField;
@@ -53,7 +57,31 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public string exceptionMessage {
+            get {
+                return this.exceptionMessageField;
+            }
+            set {
+                this.exceptionMessageField = value;
+                this.RaisePropertyChanged("exceptionMessage");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public string exceptionStackTrace {
+            get {
+                return this.exceptionStackTraceField;
+            }
+            set {
+                this.exceptionStackTraceField = value;
+                this.RaisePropertyChanged("exceptionStackTrace");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public int line {
             get {
                 return this.lineField;
@@ -65,7 +93,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public bool success {
             get {
                 return this.successField;

@@ -6,12 +6,28 @@ namespace SalesForceData.SalesForceAPI.Apex {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/08/apex")]
     public class RunTestFailure : object, System.ComponentModel.INotifyPropertyChanged {
+        private string idField;
+
         private string messageField;
+
+        private string methodNameField;
 
         private string nameField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+                this.RaisePropertyChanged("id");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string message {
             get {
                 return this.messageField;
@@ -23,7 +39,19 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public string methodName {
+            get {
+                return this.methodNameField;
+            }
+            set {
+                this.methodNameField = value;
+                this.RaisePropertyChanged("methodName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string name {
             get {
                 return this.nameField;

@@ -6,6 +6,10 @@ namespace SalesForceData.SalesForceAPI.Apex {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/08/apex")]
     public class RunTestsResult : object, System.ComponentModel.INotifyPropertyChanged {
+        private CodeCoverageResult[] codeCoverageField;
+
+        private CodeCoverageWarning[] codeCoverageWarningsField;
+
         private RunTestFailure[] failuresField;
 
         private int numFailuresField;
@@ -15,7 +19,31 @@ namespace SalesForceData.SalesForceAPI.Apex {
         private RunTestSuccess[] successesField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("failures", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("codeCoverage", Order=0)]
+        public CodeCoverageResult[] codeCoverage {
+            get {
+                return this.codeCoverageField;
+            }
+            set {
+                this.codeCoverageField = value;
+                this.RaisePropertyChanged("codeCoverage");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("codeCoverageWarnings", Order=1)]
+        public CodeCoverageWarning[] codeCoverageWarnings {
+            get {
+                return this.codeCoverageWarningsField;
+            }
+            set {
+                this.codeCoverageWarningsField = value;
+                this.RaisePropertyChanged("codeCoverageWarnings");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("failures", Order=2)]
         public RunTestFailure[] failures {
             get {
                 return this.failuresField;
@@ -27,7 +55,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public int numFailures {
             get {
                 return this.numFailuresField;
@@ -39,7 +67,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public int numTestsRun {
             get {
                 return this.numTestsRunField;
@@ -51,7 +79,7 @@ namespace SalesForceData.SalesForceAPI.Apex {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("successes", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("successes", Order=5)]
         public RunTestSuccess[] successes {
             get {
                 return this.successesField;
