@@ -48,7 +48,7 @@ public sealed class ApexService : SoapService
             string declared = ApexSource.DeclaredName(script, keyword);
             if (problem != null)
             {
-                compiled.Add((null, Element(name, ("column", problem.Column.ToString()), new XElement(Ns + "id", new XAttribute(StandInServer.Xsi + "nil", "true")),
+                compiled.Add((null, Element(name, ("column", problem.Column.ToString()), Nil("id"),
                     ("line", problem.Line.ToString()), declared == null ? null : ("name", declared), ("problem", problem.Message), ("success", "false"))));
                 continue;
             }
@@ -62,26 +62,34 @@ public sealed class ApexService : SoapService
             };
             if (keep)
                 State.Apex[declared] = code;
-            compiled.Add((code, Element(name, ("column", "-1"), ("id", code.Id), ("line", "-1"), ("name", declared), ("success", "true"))));
+            compiled.Add((code, Element(name, ("bodyCrc", Crc32(script).ToString()), ("column", "-1"), ("id", code.Id), ("line", "-1"), ("name", declared),
+                triggers ? Nil("problem") : null, ("success", "true"))));
         }
         return compiled;
     }
 
-    /// <summary>Runs the test methods of the classes named in the request, found among the code given.</summary>
+    /// <summary>Runs the test methods of the classes named in the request, found among the code given. Each class run is
+    /// listed in codeCoverage with no locations counted, and no time is measured: the stand-in runs nothing.</summary>
     XElement RunTests(XElement request, IReadOnlyDictionary<string, ApexCode> apex, string name)
     {
+        var coverage = new List<XElement>();
         var failures = new List<XElement>();
         var successes = new List<XElement>();
         foreach (string className in request.Children("classes").Select(c => c.Value))
         {
             if (!apex.TryGetValue(className, out ApexCode code) || code.IsTrigger)
-                failures.Add(Element("failures", ("message", "No Apex class named " + className + " is held."), ("name", className)));
-            else
-                successes.AddRange(ApexSource.TestMethods(code.Body).Select(method =>
-                    Element("successes", ("id", code.Id), ("methodName", method), ("name", code.Name))));
+            {
+                failures.Add(Element("failures", ("id", ""), ("message", "No Apex class named " + className + " is held."), Nil("methodName"),
+                    ("name", className), Nil("namespace"), Nil("stackTrace"), ("time", "0"), ("type", "Class")));
+                continue;
+            }
+            coverage.Add(Element("codeCoverage", ("id", code.Id), ("name", code.Name), Nil("namespace"), ("numLocations", "0"),
+                ("numLocationsNotCovered", "0"), ("type", "Class")));
+            successes.AddRange(ApexSource.TestMethods(code.Body).Select(method =>
+                Element("successes", ("id", code.Id), ("methodName", method), ("name", code.Name), Nil("namespace"), ("time", "0"))));
         }
-        return Element(name, failures, ("numFailures", failures.Count.ToString()),
-            ("numTestsRun", (failures.Count + successes.Count).ToString()), successes);
+        return Element(name, coverage, failures, ("numFailures", failures.Count.ToString()),
+            ("numTestsRun", (failures.Count + successes.Count).ToString()), successes, ("totalTime", "0"));
     }
 
     /// <summary>Compiles the classes and triggers, runs the tests asked for with them, and keeps them only when all
@@ -129,6 +137,21 @@ public sealed class ApexService : SoapService
             scripts.Add(new XElement(Ns + "apexScripts", apex.Append("}\n").ToString()));
         }
         return Element("result", scripts, ("success", "true"));
+    }
+
+    XElement Nil(string name) => new XElement(Ns + name, new XAttribute(StandInServer.Xsi + "nil", "true"));
+
+    /// <summary>The CRC-32 of the code's UTF-8 bytes.</summary>
+    static int Crc32(string code)
+    {
+        uint crc = ~0u;
+        foreach (byte b in Encoding.UTF8.GetBytes(code))
+        {
+            crc ^= b;
+            for (int bit = 0; bit < 8; bit++)
+                crc = (crc >> 1) ^ (0xEDB88320u & (0u - (crc & 1)));
+        }
+        return (int)~crc;
     }
 
     static string Identifier(string name) => Regex.Replace(name ?? "", @"\W", "_");

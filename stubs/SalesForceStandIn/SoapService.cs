@@ -35,10 +35,12 @@ public abstract class SoapService
         CompileProblem problem = ApexSource.Check(code, null);
         if (problem == null && call.Header("DebuggingHeader") != null)
             call.ResponseHeaders.Add(new XElement(Ns + "DebuggingInfo", new XElement(Ns + "debugLog", ApexSource.ExecutionLog(code))));
+        XElement Nil(string name) => new XElement(Ns + name, new XAttribute(StandInServer.Xsi + "nil", "true"));
         return problem == null
-            ? Element("result", ("column", "-1"), ("compiled", "true"), ("line", "-1"), ("success", "true"))
+            ? Element("result", ("column", "-1"), Nil("compileProblem"), ("compiled", "true"), Nil("exceptionMessage"), Nil("exceptionStackTrace"),
+                ("line", "-1"), ("success", "true"))
             : Element("result", ("column", problem.Column.ToString()), ("compileProblem", problem.Message), ("compiled", "false"),
-                ("line", problem.Line.ToString()), ("success", "false"));
+                Nil("exceptionMessage"), Nil("exceptionStackTrace"), ("line", problem.Line.ToString()), ("success", "false"));
     }
 
     protected XElement Error(string statusCode, string message) =>
