@@ -9,6 +9,12 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum ApexCodeUnitStatus {
         
         /// <remarks/>
-        Active
+        Inactive,
+        
+        /// <remarks/>
+        Active,
+        
+        /// <remarks/>
+        Deleted
     }
 }

@@ -9,6 +9,15 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum AsyncRequestState {
         
         /// <remarks/>
-        Completed
+        Queued,
+        
+        /// <remarks/>
+        InProgress,
+        
+        /// <remarks/>
+        Completed,
+        
+        /// <remarks/>
+        Error
     }
 }

@@ -14,6 +14,8 @@ namespace SalesForceData.SalesForceAPI.Metadata {
         
         private string idField;
         
+        private string messageField;
+        
         private AsyncRequestState stateField;
         
         /// <remarks/>
@@ -42,6 +44,18 @@ namespace SalesForceData.SalesForceAPI.Metadata {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+                this.RaisePropertyChanged("message");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public AsyncRequestState state {
             get {
                 return this.stateField;

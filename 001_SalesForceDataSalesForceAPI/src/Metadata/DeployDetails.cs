@@ -10,10 +10,24 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public class DeployDetails : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private DeployMessage[] componentFailuresField;
+        
         private DeployMessage[] componentSuccessesField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("componentSuccesses", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("componentFailures", Order=0)]
+        public DeployMessage[] componentFailures {
+            get {
+                return this.componentFailuresField;
+            }
+            set {
+                this.componentFailuresField = value;
+                this.RaisePropertyChanged("componentFailures");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("componentSuccesses", Order=1)]
         public DeployMessage[] componentSuccesses {
             get {
                 return this.componentSuccessesField;

@@ -9,6 +9,24 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum DeployStatus {
         
         /// <remarks/>
-        Succeeded
+        Pending,
+        
+        /// <remarks/>
+        InProgress,
+        
+        /// <remarks/>
+        Succeeded,
+        
+        /// <remarks/>
+        SucceededPartial,
+        
+        /// <remarks/>
+        Failed,
+        
+        /// <remarks/>
+        Canceling,
+        
+        /// <remarks/>
+        Canceled
     }
 }

@@ -9,6 +9,72 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum FieldType {
         
         /// <remarks/>
-        Text
+        AutoNumber,
+        
+        /// <remarks/>
+        Lookup,
+        
+        /// <remarks/>
+        MasterDetail,
+        
+        /// <remarks/>
+        Checkbox,
+        
+        /// <remarks/>
+        Currency,
+        
+        /// <remarks/>
+        Date,
+        
+        /// <remarks/>
+        DateTime,
+        
+        /// <remarks/>
+        Email,
+        
+        /// <remarks/>
+        Number,
+        
+        /// <remarks/>
+        Percent,
+        
+        /// <remarks/>
+        Phone,
+        
+        /// <remarks/>
+        Picklist,
+        
+        /// <remarks/>
+        MultiselectPicklist,
+        
+        /// <remarks/>
+        Text,
+        
+        /// <remarks/>
+        TextArea,
+        
+        /// <remarks/>
+        LongTextArea,
+        
+        /// <remarks/>
+        Html,
+        
+        /// <remarks/>
+        Url,
+        
+        /// <remarks/>
+        EncryptedText,
+        
+        /// <remarks/>
+        Summary,
+        
+        /// <remarks/>
+        Hierarchy,
+        
+        /// <remarks/>
+        File,
+        
+        /// <remarks/>
+        CustomDataType
     }
 }
