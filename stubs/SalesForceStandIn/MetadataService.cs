@@ -12,6 +12,7 @@ public sealed class MetadataService : SoapService
     {
         public string Type, FullName, Id;
         public List<XElement> Fields;
+        public DateTime Created, Modified;
     }
 
     /// <summary>Where a type's files lie in a zip, as learned from a deploy.</summary>
@@ -107,7 +108,8 @@ public sealed class MetadataService : SoapService
     Component Store(string type, string fullName, List<XElement> fields)
     {
         Component old = Get(type, fullName);
-        var component = new Component { Type = type, FullName = fullName, Fields = fields, Id = old?.Id ?? State.NewId(type) };
+        var component = new Component { Type = type, FullName = fullName, Fields = fields, Id = old?.Id ?? State.NewId(type),
+            Created = old?.Created ?? DateTime.UtcNow, Modified = DateTime.UtcNow };
         components[Key(type, fullName)] = component;
         return component;
     }
@@ -130,6 +132,7 @@ public sealed class MetadataService : SoapService
             return Failed(newName, "DUPLICATE_VALUE", $"A {type} named {newName} already exists");
         components.Remove(Key(type, oldName));
         component.FullName = newName;
+        component.Modified = DateTime.UtcNow;
         component.Fields = component.Fields.Select(f => f.Name.LocalName == "fullName" ? new XElement(f.Name, newName) : f).ToList();
         components[Key(type, newName)] = component;
         return Saved(newName);
@@ -140,8 +143,10 @@ public sealed class MetadataService : SoapService
         layouts.TryGetValue(c.Type, out Layout l) ? $"{l.Directory}/{c.FullName}.{l.Suffix}" : $"{c.Type}/{c.FullName}";
 
     XElement Properties(string name, Component c, string prefix) =>
-        new XElement(Ns + name, new XElement(Ns + "fileName", prefix + FileName(c)), new XElement(Ns + "fullName", c.FullName),
-            new XElement(Ns + "id", c.Id), new XElement(Ns + "type", c.Type));
+        new XElement(Ns + name, new XElement(Ns + "createdById", State.UserId), new XElement(Ns + "createdByName", State.Username),
+            new XElement(Ns + "createdDate", Date(c.Created)), new XElement(Ns + "fileName", prefix + FileName(c)), new XElement(Ns + "fullName", c.FullName),
+            new XElement(Ns + "id", c.Id), new XElement(Ns + "lastModifiedById", State.UserId), new XElement(Ns + "lastModifiedByName", State.Username),
+            new XElement(Ns + "lastModifiedDate", Date(c.Modified)), new XElement(Ns + "type", c.Type));
 
     XElement AsyncResult(XElement job) =>
         new XElement(Ns + "result", new XElement(Ns + "done", true), new XElement(Ns + "id", job.ChildValue("id")), new XElement(Ns + "state", "Completed"));
@@ -164,7 +169,7 @@ public sealed class MetadataService : SoapService
             foreach (string member in types.Children("members").Select(m => m.Value))
             {
                 string path = files.Keys.FirstOrDefault(p => p.Count(ch => ch == '/') == 1 && !p.EndsWith("-meta.xml")
-                    && Path.GetFileNameWithoutExtension(p) == member)
+                    && Path.GetFileNameWithoutExtension(p) == member )
                     ?? throw new SoapFault("MISSING_ARGUMENT", $"The zip holds no file for {type} {member}");
                 var fields = new List<XElement> { new XElement(Ns + "fullName", member) };
                 if (files.TryGetValue(path + "-meta.xml", out ZipArchiveEntry meta))
@@ -180,21 +185,27 @@ public sealed class MetadataService : SoapService
                 sent.Add((type, member, fields, path, meta != null));
             }
         }
-        var deployed = new List<(Component Component, bool Created)>();
+        var deployed = new List<(Component Component, bool Created, bool Changed)>();
         foreach (var c in sent)
         {
             layouts[c.Type] = new Layout(c.Path[..c.Path.IndexOf('/')], Path.GetExtension(c.Path).TrimStart('.'), c.MetaFile);
-            bool created = Get(c.Type, c.Member) == null;
-            deployed.Add((Store(c.Type, c.Member, c.Fields), created));
+            Component old = Get(c.Type, c.Member);
+            bool changed = old != null && !old.Fields.SequenceEqual(c.Fields, XNode.EqualityComparer);
+            deployed.Add((Store(c.Type, c.Member, c.Fields), old == null, changed));
         }
-        string id = State.NewId("DeployRequest");
-        return deploys[id] = new XElement(Ns + "result",
-            new XElement(Ns + "details", deployed.Select(d => new XElement(Ns + "componentSuccesses",
+        string id = State.NewId("DeployRequest"), date = Date(DateTime.UtcNow);
+        return deploys[id] = new XElement(Ns + "result", new XElement(Ns + "checkOnly", false),
+            new XElement(Ns + "createdBy", State.UserId), new XElement(Ns + "createdByName", State.Username), new XElement(Ns + "createdDate", date),
+            new XElement(Ns + "details", deployed.Select(d => new XElement(Ns + "componentSuccesses", new XElement(Ns + "changed", d.Changed),
                 new XElement(Ns + "componentType", d.Component.Type), new XElement(Ns + "created", d.Created),
+                new XElement(Ns + "createdDate", date), new XElement(Ns + "deleted", false),
                 new XElement(Ns + "fileName", root + FileName(d.Component)), new XElement(Ns + "fullName", d.Component.FullName),
                 new XElement(Ns + "success", true)))),
-            new XElement(Ns + "done", true), new XElement(Ns + "id", id),
+            new XElement(Ns + "done", true), new XElement(Ns + "id", id), new XElement(Ns + "ignoreWarnings", false),
+            new XElement(Ns + "numberComponentErrors", 0),
             new XElement(Ns + "numberComponentsDeployed", deployed.Count), new XElement(Ns + "numberComponentsTotal", deployed.Count),
+            new XElement(Ns + "numberTestErrors", 0), new XElement(Ns + "numberTestsCompleted", 0), new XElement(Ns + "numberTestsTotal", 0),
+            new XElement(Ns + "rollbackOnError", false), new XElement(Ns + "runTestsEnabled", false),
             new XElement(Ns + "status", "Succeeded"), new XElement(Ns + "success", true));
     }
 
@@ -230,9 +241,9 @@ public sealed class MetadataService : SoapService
             }
         }
         string id = State.NewId("RetrieveRequest");
-        return retrieves[id] = new XElement(Ns + "result",
+        return retrieves[id] = new XElement(Ns + "result", new XElement(Ns + "done", true),
             held.Select(c => Properties("fileProperties", c, prefix)),
-            new XElement(Ns + "id", id),
+            new XElement(Ns + "id", id), new XElement(Ns + "status", "Succeeded"), new XElement(Ns + "success", true),
             new XElement(Ns + "zipFile", Convert.ToBase64String(zipFile.ToArray())));
     }
 

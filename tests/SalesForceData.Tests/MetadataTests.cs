@@ -131,6 +131,7 @@ public class MetadataTests
         FileProperties[] mine = listed.Where(p => p.fullName.Contains("MdList")).ToArray();
         Assert.Equal(new[] { ("ApexComponent", "MdListA"), ("ApexComponent", "MdListB"), ("CustomField", "Contact.MdList__c") }, mine.Select(p => (p.type, p.fullName)));
         Assert.Equal(3, mine.Select(p => p.id).Distinct().Count());
+        Assert.All(mine, p => Assert.True(p.createdById != null && p.createdById == p.lastModifiedById && p.createdDate != default && p.createdDate <= p.lastModifiedDate));
     }
 
     [Fact]
@@ -144,10 +145,10 @@ public class MetadataTests
         Assert.Equal((job.id, true, AsyncRequestState.Completed), (status.id, status.done, status.state));
         client.checkDeployStatus(session, null, job.id, true, out DeployResult result);
         Assert.Equal((job.id, true, true, DeployStatus.Succeeded), (result.id, result.done, result.success, result.status));
-        Assert.Equal((2, 2), (result.numberComponentsTotal, result.numberComponentsDeployed));
+        Assert.Equal((2, 2, 0, false), (result.numberComponentsTotal, result.numberComponentsDeployed, result.numberComponentErrors, result.checkOnly));
         Assert.Equal(new[] { ("MdDeployA", "classes/MdDeployA.cls"), ("MdDeployB", "classes/MdDeployB.cls") },
             result.details.componentSuccesses.Select(m => (m.fullName, m.fileName)));
-        Assert.All(result.details.componentSuccesses, m => Assert.Equal(("ApexClass", true, true), (m.componentType, m.created, m.success)));
+        Assert.All(result.details.componentSuccesses, m => Assert.Equal(("ApexClass", true, false, true), (m.componentType, m.created, m.changed, m.success)));
 
         Metadata[] read = client.readMetadata(session, null, "ApexClass", new[] { "MdDeployA", "MdDeployB" });
         Assert.Equal(new[] { "public class MdDeployA {}", "public class MdDeployB {}" }, read.Cast<ApexClass>().Select(c => Text(c.content)));
@@ -198,7 +199,7 @@ public class MetadataTests
         Assert.Equal(AsyncRequestState.Completed, Assert.Single(client.checkStatus(session, null, new[] { job.id })).state);
 
         RetrieveResult result = client.checkRetrieveStatus(session, null, job.id);
-        Assert.Equal(job.id, result.id);
+        Assert.Equal((job.id, true, true, RetrieveStatus.Succeeded), (result.id, result.done, result.success, result.status));
         Assert.Equal(new[] { ("MdRetrieveA", "classes/MdRetrieveA.cls"), ("MdRetrieveB", "classes/MdRetrieveB.cls") },
             result.fileProperties.Select(p => (p.fullName, p.fileName)));
         Assert.All(result.fileProperties, p => Assert.Equal("ApexClass", p.type));
