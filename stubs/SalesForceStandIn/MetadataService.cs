@@ -169,7 +169,8 @@ public sealed class MetadataService : SoapService
             foreach (string member in types.Children("members").Select(m => m.Value))
             {
                 string path = files.Keys.FirstOrDefault(p => p.Count(ch => ch == '/') == 1 && !p.EndsWith("-meta.xml")
-                    && Path.GetFileNameWithoutExtension(p) == member )
+                    && Path.GetFileNameWithoutExtension(p) == member && !sent.Any(e => e.Path == p)
+                    && (!layouts.TryGetValue(type, out Layout known) || p.StartsWith(known.Directory + "/")))
                     ?? throw new SoapFault("MISSING_ARGUMENT", $"The zip holds no file for {type} {member}");
                 var fields = new List<XElement> { new XElement(Ns + "fullName", member) };
                 if (files.TryGetValue(path + "-meta.xml", out ZipArchiveEntry meta))
@@ -217,7 +218,9 @@ public sealed class MetadataService : SoapService
         foreach (XElement types in request.Child("unpackaged").Children("types"))
         {
             string type = types.ChildValue("name");
-            List<Component> found = types.Children("members").Select(m => Get(type, m.Value)).Where(c => c != null).ToList();
+            List<Component> found = types.Children("members").SelectMany(m => m.Value == "*"
+                ? components.Values.Where(c => c.Type == type).OrderBy(c => c.FullName).ToArray() : new[] { Get(type, m.Value) })
+                .Where(c => c != null).Distinct().ToList();
             package.Add(new XElement(Ns + "types", found.Select(c => new XElement(Ns + "members", c.FullName)), new XElement(Ns + "name", type)));
             held.AddRange(found);
         }

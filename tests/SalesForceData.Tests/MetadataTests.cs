@@ -43,6 +43,16 @@ public class MetadataTests
         }
     }
 
+    /// <summary>package.xml and a class and a trigger of one name, each with its -meta.xml; the class has the status given.</summary>
+    static IEnumerable<(string Name, string Text)> ClassAndTriggerFiles(string name, string classStatus)
+    {
+        yield return ("package.xml", $"<Package xmlns=\"{MetadataNamespace}\"><types><members>{name}</members><name>ApexClass</name></types><types><members>{name}</members><name>ApexTrigger</name></types><version>31.0</version></Package>");
+        yield return ($"classes/{name}.cls", $"public class {name} {{}}");
+        yield return ($"classes/{name}.cls-meta.xml", $"<ApexClass xmlns=\"{MetadataNamespace}\"><apiVersion>31.0</apiVersion><status>{classStatus}</status></ApexClass>");
+        yield return ($"triggers/{name}.trigger", $"trigger {name} on Account (before insert) {{}}");
+        yield return ($"triggers/{name}.trigger-meta.xml", $"<ApexTrigger xmlns=\"{MetadataNamespace}\"><apiVersion>31.0</apiVersion><status>Active</status></ApexTrigger>");
+    }
+
     static byte[] Zip(IEnumerable<(string Name, string Text)> files)
     {
         var stream = new MemoryStream();
@@ -157,6 +167,13 @@ public class MetadataTests
 
         CancelDeployResult cancelled = client.cancelDeploy(session, null, job.id);
         Assert.Equal((job.id, true), (cancelled.id, cancelled.done));
+
+        // A class and a trigger of one name each get their own file; the class is Inactive.
+        client.deploy(session, null, null, Zip(ClassAndTriggerFiles("MdDeploySame", "Inactive")), new DeployOptions());
+        var sameClass = (ApexClass)Assert.Single(client.readMetadata(session, null, "ApexClass", new[] { "MdDeploySame" }));
+        Assert.Equal(("public class MdDeploySame {}", ApexCodeUnitStatus.Inactive), (Text(sameClass.content), sameClass.status));
+        var trigger = (ApexTrigger)Assert.Single(client.readMetadata(session, null, "ApexTrigger", new[] { "MdDeploySame" }));
+        Assert.Equal("trigger MdDeploySame on Account (before insert) {}", Text(trigger.content));
     }
 
     [Fact]
@@ -210,5 +227,15 @@ public class MetadataTests
             Assert.Equal("public class MdRetrieveB {}", reader.ReadToEnd());
         using (var reader = new StreamReader(zip.GetEntry("package.xml").Open()))
             Assert.Contains("<members>MdRetrieveA</members><members>MdRetrieveB</members><name>ApexClass</name>", reader.ReadToEnd().Replace(" ", "").Replace("\r", "").Replace("\n", ""));
+
+        // * stands for every trigger held; a trigger named as a class comes back from its own file.
+        client.deploy(session, null, null, Zip(ClassAndTriggerFiles("MdRetrieveA", "Active")), new DeployOptions());
+        request.unpackaged.types = new[] { new PackageTypeMembers { name = "ApexTrigger", members = new[] { "*" } } };
+        RetrieveResult triggers = client.checkRetrieveStatus(session, null, client.retrieve(session, null, request).id);
+        Assert.Contains(("MdRetrieveA", "triggers/MdRetrieveA.trigger"), triggers.fileProperties.Select(p => (p.fullName, p.fileName)));
+        using var triggerZip = new ZipArchive(new MemoryStream(triggers.zipFile));
+        Assert.DoesNotContain(triggerZip.Entries, e => e.FullName.StartsWith("classes/"));
+        using (var reader = new StreamReader(triggerZip.GetEntry("triggers/MdRetrieveA.trigger").Open()))
+            Assert.Equal("trigger MdRetrieveA on Account (before insert) {}", reader.ReadToEnd());
     }
 }
