@@ -1765,7 +1765,10 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum AccessMethod {
         
         /// <remarks/>
-        Get
+        Get,
+        
+        /// <remarks/>
+        Post
     }
     
     /// <remarks/>
@@ -1775,7 +1778,40 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum CanvasLocationOptions {
         
         /// <remarks/>
-        None
+        None,
+        
+        /// <remarks/>
+        Chatter,
+        
+        /// <remarks/>
+        UserProfile,
+        
+        /// <remarks/>
+        Visualforce,
+        
+        /// <remarks/>
+        Aura,
+        
+        /// <remarks/>
+        Publisher,
+        
+        /// <remarks/>
+        ChatterFeed,
+        
+        /// <remarks/>
+        ServiceDesk,
+        
+        /// <remarks/>
+        OpenCTI,
+        
+        /// <remarks/>
+        AppLauncher,
+        
+        /// <remarks/>
+        MobileNav,
+        
+        /// <remarks/>
+        PageLayout
     }
     
     /// <remarks/>
@@ -1785,7 +1821,13 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum CanvasOptions {
         
         /// <remarks/>
-        HideShare
+        HideShare,
+        
+        /// <remarks/>
+        HideHeader,
+        
+        /// <remarks/>
+        PersonalEnabled
     }
     
     /// <remarks/>
@@ -1795,7 +1837,46 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum ConnectedAppOauthAccessScope {
         
         /// <remarks/>
-        Basic
+        Basic,
+        
+        /// <remarks/>
+        Api,
+        
+        /// <remarks/>
+        Web,
+        
+        /// <remarks/>
+        Full,
+        
+        /// <remarks/>
+        Chatter,
+        
+        /// <remarks/>
+        CustomApplications,
+        
+        /// <remarks/>
+        RefreshToken,
+        
+        /// <remarks/>
+        OpenID,
+        
+        /// <remarks/>
+        Profile,
+        
+        /// <remarks/>
+        Email,
+        
+        /// <remarks/>
+        Address,
+        
+        /// <remarks/>
+        Phone,
+        
+        /// <remarks/>
+        OfflineAccess,
+        
+        /// <remarks/>
+        CustomPermissions
     }
     
     /// <remarks/>
@@ -1805,7 +1886,13 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum DeleteConstraint {
         
         /// <remarks/>
-        Cascade
+        Cascade,
+        
+        /// <remarks/>
+        Restrict,
+        
+        /// <remarks/>
+        SetNull
     }
     
     /// <remarks/>
@@ -1815,7 +1902,10 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum DevicePlatformType {
         
         /// <remarks/>
-        ios
+        ios,
+        
+        /// <remarks/>
+        android
     }
     
     /// <remarks/>
@@ -1825,7 +1915,13 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum DeviceType {
         
         /// <remarks/>
-        phone
+        phone,
+        
+        /// <remarks/>
+        tablet,
+        
+        /// <remarks/>
+        minitablet
     }
     
     /// <remarks/>
@@ -1835,7 +1931,10 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum EncryptedFieldMaskChar {
         
         /// <remarks/>
-        asterisk
+        asterisk,
+        
+        /// <remarks/>
+        X
     }
     
     /// <remarks/>
@@ -1845,7 +1944,22 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum EncryptedFieldMaskType {
         
         /// <remarks/>
-        all
+        all,
+        
+        /// <remarks/>
+        creditCard,
+        
+        /// <remarks/>
+        ssn,
+        
+        /// <remarks/>
+        lastFour,
+        
+        /// <remarks/>
+        sin,
+        
+        /// <remarks/>
+        nino
     }
     
     /// <remarks/>
@@ -1855,7 +1969,13 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum FlowProcessType {
         
         /// <remarks/>
-        Headlessflow
+        Headlessflow,
+        
+        /// <remarks/>
+        Visualflow,
+        
+        /// <remarks/>
+        Workflow
     }
     
     /// <remarks/>
@@ -1865,7 +1985,13 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum FolderShareAccessLevel {
         
         /// <remarks/>
-        View
+        View,
+        
+        /// <remarks/>
+        EditAllContents,
+        
+        /// <remarks/>
+        Manage
     }
     
     /// <remarks/>
@@ -1875,7 +2001,52 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum FolderSharedToType {
         
         /// <remarks/>
-        Group
+        Group,
+        
+        /// <remarks/>
+        Role,
+        
+        /// <remarks/>
+        RoleAndSubordinates,
+        
+        /// <remarks/>
+        RoleAndSubordinatesInternal,
+        
+        /// <remarks/>
+        Manager,
+        
+        /// <remarks/>
+        ManagerAndSubordinatesInternal,
+        
+        /// <remarks/>
+        Organization,
+        
+        /// <remarks/>
+        Territory,
+        
+        /// <remarks/>
+        TerritoryAndSubordinates,
+        
+        /// <remarks/>
+        AllPrmUsers,
+        
+        /// <remarks/>
+        User,
+        
+        /// <remarks/>
+        PartnerUser,
+        
+        /// <remarks/>
+        AllCspUsers,
+        
+        /// <remarks/>
+        CustomerPortalUser,
+        
+        /// <remarks/>
+        PortalRole,
+        
+        /// <remarks/>
+        PortalRoleAndSubordinates
     }
     
     /// <remarks/>
@@ -1885,7 +2056,31 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum InvocableActionType {
         
         /// <remarks/>
-        quickAction
+        quickAction,
+        
+        /// <remarks/>
+        submit,
+        
+        /// <remarks/>
+        chatterPost,
+        
+        /// <remarks/>
+        emailSimple,
+        
+        /// <remarks/>
+        emailAlert,
+        
+        /// <remarks/>
+        flow,
+        
+        /// <remarks/>
+        apex,
+        
+        /// <remarks/>
+        thanks,
+        
+        /// <remarks/>
+        metricRefresh
     }
     
     /// <remarks/>
@@ -1895,7 +2090,10 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum KnowledgeCaseEditor {
         
         /// <remarks/>
-        simple
+        simple,
+        
+        /// <remarks/>
+        standard
     }
     
     /// <remarks/>
@@ -1905,7 +2103,349 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum Language {
         
         /// <remarks/>
-        en_US
+        en_US,
+        
+        /// <remarks/>
+        de,
+        
+        /// <remarks/>
+        es,
+        
+        /// <remarks/>
+        fr,
+        
+        /// <remarks/>
+        it,
+        
+        /// <remarks/>
+        ja,
+        
+        /// <remarks/>
+        sv,
+        
+        /// <remarks/>
+        ko,
+        
+        /// <remarks/>
+        zh_TW,
+        
+        /// <remarks/>
+        zh_CN,
+        
+        /// <remarks/>
+        pt_BR,
+        
+        /// <remarks/>
+        nl_NL,
+        
+        /// <remarks/>
+        da,
+        
+        /// <remarks/>
+        th,
+        
+        /// <remarks/>
+        fi,
+        
+        /// <remarks/>
+        ru,
+        
+        /// <remarks/>
+        es_MX,
+        
+        /// <remarks/>
+        no,
+        
+        /// <remarks/>
+        hu,
+        
+        /// <remarks/>
+        pl,
+        
+        /// <remarks/>
+        cs,
+        
+        /// <remarks/>
+        tr,
+        
+        /// <remarks/>
+        @in,
+        
+        /// <remarks/>
+        ro,
+        
+        /// <remarks/>
+        vi,
+        
+        /// <remarks/>
+        uk,
+        
+        /// <remarks/>
+        iw,
+        
+        /// <remarks/>
+        el,
+        
+        /// <remarks/>
+        bg,
+        
+        /// <remarks/>
+        en_GB,
+        
+        /// <remarks/>
+        ar,
+        
+        /// <remarks/>
+        sk,
+        
+        /// <remarks/>
+        pt_PT,
+        
+        /// <remarks/>
+        hr,
+        
+        /// <remarks/>
+        sl,
+        
+        /// <remarks/>
+        fr_CA,
+        
+        /// <remarks/>
+        ka,
+        
+        /// <remarks/>
+        sr,
+        
+        /// <remarks/>
+        sh,
+        
+        /// <remarks/>
+        en_AU,
+        
+        /// <remarks/>
+        en_MY,
+        
+        /// <remarks/>
+        en_IN,
+        
+        /// <remarks/>
+        en_PH,
+        
+        /// <remarks/>
+        en_CA,
+        
+        /// <remarks/>
+        ro_MD,
+        
+        /// <remarks/>
+        bs,
+        
+        /// <remarks/>
+        mk,
+        
+        /// <remarks/>
+        lv,
+        
+        /// <remarks/>
+        lt,
+        
+        /// <remarks/>
+        et,
+        
+        /// <remarks/>
+        sq,
+        
+        /// <remarks/>
+        sh_ME,
+        
+        /// <remarks/>
+        mt,
+        
+        /// <remarks/>
+        ga,
+        
+        /// <remarks/>
+        eu,
+        
+        /// <remarks/>
+        cy,
+        
+        /// <remarks/>
+        @is,
+        
+        /// <remarks/>
+        ms,
+        
+        /// <remarks/>
+        tl,
+        
+        /// <remarks/>
+        lb,
+        
+        /// <remarks/>
+        rm,
+        
+        /// <remarks/>
+        hy,
+        
+        /// <remarks/>
+        hi,
+        
+        /// <remarks/>
+        ur,
+        
+        /// <remarks/>
+        bn,
+        
+        /// <remarks/>
+        de_AT,
+        
+        /// <remarks/>
+        de_CH,
+        
+        /// <remarks/>
+        ta,
+        
+        /// <remarks/>
+        ar_DZ,
+        
+        /// <remarks/>
+        ar_BH,
+        
+        /// <remarks/>
+        ar_EG,
+        
+        /// <remarks/>
+        ar_IQ,
+        
+        /// <remarks/>
+        ar_JO,
+        
+        /// <remarks/>
+        ar_KW,
+        
+        /// <remarks/>
+        ar_LB,
+        
+        /// <remarks/>
+        ar_LY,
+        
+        /// <remarks/>
+        ar_MA,
+        
+        /// <remarks/>
+        ar_OM,
+        
+        /// <remarks/>
+        ar_QA,
+        
+        /// <remarks/>
+        ar_SA,
+        
+        /// <remarks/>
+        ar_SD,
+        
+        /// <remarks/>
+        ar_SY,
+        
+        /// <remarks/>
+        ar_TN,
+        
+        /// <remarks/>
+        ar_AE,
+        
+        /// <remarks/>
+        ar_YE,
+        
+        /// <remarks/>
+        zh_SG,
+        
+        /// <remarks/>
+        zh_HK,
+        
+        /// <remarks/>
+        en_HK,
+        
+        /// <remarks/>
+        en_IE,
+        
+        /// <remarks/>
+        en_SG,
+        
+        /// <remarks/>
+        en_ZA,
+        
+        /// <remarks/>
+        fr_BE,
+        
+        /// <remarks/>
+        fr_LU,
+        
+        /// <remarks/>
+        fr_CH,
+        
+        /// <remarks/>
+        de_LU,
+        
+        /// <remarks/>
+        it_CH,
+        
+        /// <remarks/>
+        es_AR,
+        
+        /// <remarks/>
+        es_BO,
+        
+        /// <remarks/>
+        es_CL,
+        
+        /// <remarks/>
+        es_CO,
+        
+        /// <remarks/>
+        es_CR,
+        
+        /// <remarks/>
+        es_DO,
+        
+        /// <remarks/>
+        es_EC,
+        
+        /// <remarks/>
+        es_SV,
+        
+        /// <remarks/>
+        es_GT,
+        
+        /// <remarks/>
+        es_HN,
+        
+        /// <remarks/>
+        es_NI,
+        
+        /// <remarks/>
+        es_PA,
+        
+        /// <remarks/>
+        es_PY,
+        
+        /// <remarks/>
+        es_PE,
+        
+        /// <remarks/>
+        es_PR,
+        
+        /// <remarks/>
+        es_US,
+        
+        /// <remarks/>
+        es_UY,
+        
+        /// <remarks/>
+        es_VE,
+        
+        /// <remarks/>
+        eo
     }
     
     /// <remarks/>
@@ -1915,7 +2455,31 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum LiveChatButtonInviteEndPosition {
         
         /// <remarks/>
-        TopLeft
+        TopLeft,
+        
+        /// <remarks/>
+        Top,
+        
+        /// <remarks/>
+        TopRight,
+        
+        /// <remarks/>
+        Left,
+        
+        /// <remarks/>
+        Center,
+        
+        /// <remarks/>
+        Right,
+        
+        /// <remarks/>
+        BottomLeft,
+        
+        /// <remarks/>
+        Bottom,
+        
+        /// <remarks/>
+        BottomRight
     }
     
     /// <remarks/>
@@ -1925,7 +2489,52 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum LiveChatButtonInviteStartPosition {
         
         /// <remarks/>
-        TopLeft
+        TopLeft,
+        
+        /// <remarks/>
+        TopLeftTop,
+        
+        /// <remarks/>
+        Top,
+        
+        /// <remarks/>
+        TopRightTop,
+        
+        /// <remarks/>
+        TopRight,
+        
+        /// <remarks/>
+        TopRightRight,
+        
+        /// <remarks/>
+        Right,
+        
+        /// <remarks/>
+        BottomRightRight,
+        
+        /// <remarks/>
+        BottomRight,
+        
+        /// <remarks/>
+        BottomRightBottom,
+        
+        /// <remarks/>
+        Bottom,
+        
+        /// <remarks/>
+        BottomLeftBottom,
+        
+        /// <remarks/>
+        BottomLeft,
+        
+        /// <remarks/>
+        BottomLeftLeft,
+        
+        /// <remarks/>
+        Left,
+        
+        /// <remarks/>
+        TopLeftLeft
     }
     
     /// <remarks/>
@@ -1935,7 +2544,16 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum LiveChatButtonPresentation {
         
         /// <remarks/>
-        Slide
+        Slide,
+        
+        /// <remarks/>
+        Fade,
+        
+        /// <remarks/>
+        Appear,
+        
+        /// <remarks/>
+        Custom
     }
     
     /// <remarks/>
@@ -1945,7 +2563,13 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum LiveChatButtonRoutingType {
         
         /// <remarks/>
-        Choice
+        Choice,
+        
+        /// <remarks/>
+        LeastActive,
+        
+        /// <remarks/>
+        MostAvailable
     }
     
     /// <remarks/>
@@ -1955,7 +2579,10 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum LiveChatButtonType {
         
         /// <remarks/>
-        Standard
+        Standard,
+        
+        /// <remarks/>
+        Invite
     }
     
     /// <remarks/>
@@ -1985,7 +2612,13 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum SamlInitiationMethod {
         
         /// <remarks/>
-        None
+        None,
+        
+        /// <remarks/>
+        IdpInitiated,
+        
+        /// <remarks/>
+        SpInitiated
     }
     
     /// <remarks/>
@@ -1995,7 +2628,13 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum SiteClickjackProtectionLevel {
         
         /// <remarks/>
-        AllowAllFraming
+        AllowAllFraming,
+        
+        /// <remarks/>
+        SameOriginOnly,
+        
+        /// <remarks/>
+        NoFraming
     }
     
     /// <remarks/>
@@ -2005,7 +2644,13 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum SiteType {
         
         /// <remarks/>
-        Siteforce
+        Siteforce,
+        
+        /// <remarks/>
+        Visualforce,
+        
+        /// <remarks/>
+        User
     }
     
     /// <remarks/>
@@ -2015,7 +2660,25 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum SummaryLayoutStyle {
         
         /// <remarks/>
-        Default
+        Default,
+        
+        /// <remarks/>
+        QuoteTemplate,
+        
+        /// <remarks/>
+        DefaultQuoteTemplate,
+        
+        /// <remarks/>
+        CaseInteraction,
+        
+        /// <remarks/>
+        QuickActionLayoutLeftRight,
+        
+        /// <remarks/>
+        QuickActionLayoutTopDown,
+        
+        /// <remarks/>
+        ProcessAssistant
     }
     
     /// <remarks/>
@@ -2025,7 +2688,16 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum SummaryOperations {
         
         /// <remarks/>
-        count
+        count,
+        
+        /// <remarks/>
+        sum,
+        
+        /// <remarks/>
+        min,
+        
+        /// <remarks/>
+        max
     }
     
     /// <remarks/>
@@ -2035,6 +2707,9 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum TreatBlanksAs {
         
         /// <remarks/>
-        BlankAsBlank
+        BlankAsBlank,
+        
+        /// <remarks/>
+        BlankAsZero
     }
 }
