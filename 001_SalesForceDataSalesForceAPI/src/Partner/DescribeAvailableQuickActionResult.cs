@@ -6,9 +6,22 @@ namespace SalesForceData.SalesForceAPI.Partner {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public class DescribeAvailableQuickActionResult : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string labelField;
+        
         private string nameField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+                this.RaisePropertyChanged("label");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string name {
             get {
                 return this.nameField;

@@ -6,9 +6,48 @@ namespace SalesForceData.SalesForceAPI.Partner {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public class DescribeColumn : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string fieldField;
+        
+        private string formatField;
+        
+        private string labelField;
+        
         private string nameField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string field {
+            get {
+                return this.fieldField;
+            }
+            set {
+                this.fieldField = value;
+                this.RaisePropertyChanged("field");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string format {
+            get {
+                return this.formatField;
+            }
+            set {
+                this.formatField = value;
+                this.RaisePropertyChanged("format");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+                this.RaisePropertyChanged("label");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string name {
             get {
                 return this.nameField;

@@ -8,6 +8,10 @@ namespace SalesForceData.SalesForceAPI.Partner {
         
         private int categoryCountField;
         
+        private string descriptionField;
+        
+        private string labelField;
+        
         private string nameField;
         
         private string sobjectField;
@@ -24,6 +28,28 @@ namespace SalesForceData.SalesForceAPI.Partner {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+                this.RaisePropertyChanged("description");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+                this.RaisePropertyChanged("label");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string name {
             get {
                 return this.nameField;
@@ -34,7 +60,7 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public string sobject {
             get {
                 return this.sobjectField;

@@ -6,6 +6,10 @@ namespace SalesForceData.SalesForceAPI.Partner {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public class DescribeDataCategoryGroupStructureResult : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string descriptionField;
+        
+        private string labelField;
+        
         private string nameField;
         
         private string sobjectField;
@@ -13,6 +17,28 @@ namespace SalesForceData.SalesForceAPI.Partner {
         private DataCategory[] topCategoriesField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+                this.RaisePropertyChanged("description");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+                this.RaisePropertyChanged("label");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string name {
             get {
                 return this.nameField;
@@ -23,7 +49,7 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string sobject {
             get {
                 return this.sobjectField;
@@ -34,7 +60,7 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("topCategories", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("topCategories", Order=4)]
         public DataCategory[] topCategories {
             get {
                 return this.topCategoriesField;

@@ -6,9 +6,35 @@ namespace SalesForceData.SalesForceAPI.Partner {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public class DescribeGlobalResult : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string encodingField;
+        
+        private int maxBatchSizeField;
+        
         private DescribeGlobalSObjectResult[] sobjectsField;
         
-        [System.Xml.Serialization.XmlElementAttribute("sobjects", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public string encoding {
+            get {
+                return this.encodingField;
+            }
+            set {
+                this.encodingField = value;
+                this.RaisePropertyChanged("encoding");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int maxBatchSize {
+            get {
+                return this.maxBatchSizeField;
+            }
+            set {
+                this.maxBatchSizeField = value;
+                this.RaisePropertyChanged("maxBatchSize");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("sobjects", Order=2)]
         public DescribeGlobalSObjectResult[] sobjects {
             get {
                 return this.sobjectsField;

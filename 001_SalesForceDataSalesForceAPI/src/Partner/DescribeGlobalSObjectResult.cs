@@ -6,11 +6,110 @@ namespace SalesForceData.SalesForceAPI.Partner {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public class DescribeGlobalSObjectResult : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private bool activateableField;
+        
+        private bool createableField;
+        
+        private bool customField;
+        
+        private bool customSettingField;
+        
+        private bool deletableField;
+        
+        private bool deprecatedAndHiddenField;
+        
+        private bool feedEnabledField;
+        
         private string keyPrefixField;
+        
+        private string labelField;
+        
+        private string labelPluralField;
+        
+        private bool layoutableField;
+        
+        private bool mergeableField;
         
         private string nameField;
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool activateable {
+            get {
+                return this.activateableField;
+            }
+            set {
+                this.activateableField = value;
+                this.RaisePropertyChanged("activateable");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool createable {
+            get {
+                return this.createableField;
+            }
+            set {
+                this.createableField = value;
+                this.RaisePropertyChanged("createable");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool custom {
+            get {
+                return this.customField;
+            }
+            set {
+                this.customField = value;
+                this.RaisePropertyChanged("custom");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool customSetting {
+            get {
+                return this.customSettingField;
+            }
+            set {
+                this.customSettingField = value;
+                this.RaisePropertyChanged("customSetting");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public bool deletable {
+            get {
+                return this.deletableField;
+            }
+            set {
+                this.deletableField = value;
+                this.RaisePropertyChanged("deletable");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public bool deprecatedAndHidden {
+            get {
+                return this.deprecatedAndHiddenField;
+            }
+            set {
+                this.deprecatedAndHiddenField = value;
+                this.RaisePropertyChanged("deprecatedAndHidden");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public bool feedEnabled {
+            get {
+                return this.feedEnabledField;
+            }
+            set {
+                this.feedEnabledField = value;
+                this.RaisePropertyChanged("feedEnabled");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public string keyPrefix {
             get {
                 return this.keyPrefixField;
@@ -21,7 +120,51 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+                this.RaisePropertyChanged("label");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string labelPlural {
+            get {
+                return this.labelPluralField;
+            }
+            set {
+                this.labelPluralField = value;
+                this.RaisePropertyChanged("labelPlural");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public bool layoutable {
+            get {
+                return this.layoutableField;
+            }
+            set {
+                this.layoutableField = value;
+                this.RaisePropertyChanged("layoutable");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public bool mergeable {
+            get {
+                return this.mergeableField;
+            }
+            set {
+                this.mergeableField = value;
+                this.RaisePropertyChanged("mergeable");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public string name {
             get {
                 return this.nameField;

@@ -6,9 +6,22 @@ namespace SalesForceData.SalesForceAPI.Partner {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public class DescribeLayout : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private DescribeLayoutButtonSection buttonLayoutSectionField;
+        
         private DescribeLayoutSection[] detailLayoutSectionsField;
         
-        [System.Xml.Serialization.XmlElementAttribute("detailLayoutSections", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public DescribeLayoutButtonSection buttonLayoutSection {
+            get {
+                return this.buttonLayoutSectionField;
+            }
+            set {
+                this.buttonLayoutSectionField = value;
+                this.RaisePropertyChanged("buttonLayoutSection");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("detailLayoutSections", Order=1)]
         public DescribeLayoutSection[] detailLayoutSections {
             get {
                 return this.detailLayoutSectionsField;

@@ -6,9 +6,22 @@ namespace SalesForceData.SalesForceAPI.Partner {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public class DescribeLayoutItem : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private bool editableField;
+        
         private string labelField;
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool editable {
+            get {
+                return this.editableField;
+            }
+            set {
+                this.editableField = value;
+                this.RaisePropertyChanged("editable");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public string label {
             get {
                 return this.labelField;

@@ -6,11 +6,24 @@ namespace SalesForceData.SalesForceAPI.Partner {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public class DescribeLayoutSection : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private int columnsField;
+        
         private string headingField;
         
         private DescribeLayoutRow[] layoutRowsField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int columns {
+            get {
+                return this.columnsField;
+            }
+            set {
+                this.columnsField = value;
+                this.RaisePropertyChanged("columns");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string heading {
             get {
                 return this.headingField;
@@ -21,7 +34,7 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("layoutRows", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("layoutRows", Order=2)]
         public DescribeLayoutRow[] layoutRows {
             get {
                 return this.layoutRowsField;

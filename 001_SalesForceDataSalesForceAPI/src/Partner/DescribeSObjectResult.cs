@@ -6,13 +6,125 @@ namespace SalesForceData.SalesForceAPI.Partner {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public class DescribeSObjectResult : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private bool activateableField;
+        
+        private ChildRelationship[] childRelationshipsField;
+        
+        private bool createableField;
+        
+        private bool customField;
+        
+        private bool customSettingField;
+        
+        private bool deletableField;
+        
+        private bool deprecatedAndHiddenField;
+        
+        private bool feedEnabledField;
+        
         private Field[] fieldsField;
         
         private string keyPrefixField;
         
+        private string labelField;
+        
+        private string labelPluralField;
+        
+        private bool layoutableField;
+        
+        private bool mergeableField;
+        
         private string nameField;
         
-        [System.Xml.Serialization.XmlElementAttribute("fields", IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool activateable {
+            get {
+                return this.activateableField;
+            }
+            set {
+                this.activateableField = value;
+                this.RaisePropertyChanged("activateable");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("childRelationships", Order=1)]
+        public ChildRelationship[] childRelationships {
+            get {
+                return this.childRelationshipsField;
+            }
+            set {
+                this.childRelationshipsField = value;
+                this.RaisePropertyChanged("childRelationships");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool createable {
+            get {
+                return this.createableField;
+            }
+            set {
+                this.createableField = value;
+                this.RaisePropertyChanged("createable");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public bool custom {
+            get {
+                return this.customField;
+            }
+            set {
+                this.customField = value;
+                this.RaisePropertyChanged("custom");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public bool customSetting {
+            get {
+                return this.customSettingField;
+            }
+            set {
+                this.customSettingField = value;
+                this.RaisePropertyChanged("customSetting");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public bool deletable {
+            get {
+                return this.deletableField;
+            }
+            set {
+                this.deletableField = value;
+                this.RaisePropertyChanged("deletable");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public bool deprecatedAndHidden {
+            get {
+                return this.deprecatedAndHiddenField;
+            }
+            set {
+                this.deprecatedAndHiddenField = value;
+                this.RaisePropertyChanged("deprecatedAndHidden");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public bool feedEnabled {
+            get {
+                return this.feedEnabledField;
+            }
+            set {
+                this.feedEnabledField = value;
+                this.RaisePropertyChanged("feedEnabled");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("fields", IsNullable=true, Order=8)]
         public Field[] fields {
             get {
                 return this.fieldsField;
@@ -23,7 +135,7 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public string keyPrefix {
             get {
                 return this.keyPrefixField;
@@ -34,7 +146,51 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+                this.RaisePropertyChanged("label");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string labelPlural {
+            get {
+                return this.labelPluralField;
+            }
+            set {
+                this.labelPluralField = value;
+                this.RaisePropertyChanged("labelPlural");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public bool layoutable {
+            get {
+                return this.layoutableField;
+            }
+            set {
+                this.layoutableField = value;
+                this.RaisePropertyChanged("layoutable");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public bool mergeable {
+            get {
+                return this.mergeableField;
+            }
+            set {
+                this.mergeableField = value;
+                this.RaisePropertyChanged("mergeable");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public string name {
             get {
                 return this.nameField;

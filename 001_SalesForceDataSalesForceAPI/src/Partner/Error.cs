@@ -6,11 +6,24 @@ namespace SalesForceData.SalesForceAPI.Partner {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public class Error : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string[] fieldsField;
+        
         private string messageField;
         
         private StatusCode statusCodeField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("fields", IsNullable=true, Order=0)]
+        public string[] fields {
+            get {
+                return this.fieldsField;
+            }
+            set {
+                this.fieldsField = value;
+                this.RaisePropertyChanged("fields");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public string message {
             get {
                 return this.messageField;
@@ -21,7 +34,7 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public StatusCode statusCode {
             get {
                 return this.statusCodeField;

@@ -8,6 +8,8 @@ namespace SalesForceData.SalesForceAPI.Partner {
         
         private DeletedRecord[] deletedRecordsField;
         
+        private System.DateTime earliestDateAvailableField;
+        
         private System.DateTime latestDateCoveredField;
         
         [System.Xml.Serialization.XmlElementAttribute("deletedRecords", Order=0)]
@@ -22,6 +24,17 @@ namespace SalesForceData.SalesForceAPI.Partner {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime earliestDateAvailable {
+            get {
+                return this.earliestDateAvailableField;
+            }
+            set {
+                this.earliestDateAvailableField = value;
+                this.RaisePropertyChanged("earliestDateAvailable");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public System.DateTime latestDateCovered {
             get {
                 return this.latestDateCoveredField;

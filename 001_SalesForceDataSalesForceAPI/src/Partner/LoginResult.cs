@@ -8,6 +8,10 @@ namespace SalesForceData.SalesForceAPI.Partner {
         
         private string metadataServerUrlField;
         
+        private bool passwordExpiredField;
+        
+        private bool sandboxField;
+        
         private string serverUrlField;
         
         private string sessionIdField;
@@ -25,7 +29,29 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool passwordExpired {
+            get {
+                return this.passwordExpiredField;
+            }
+            set {
+                this.passwordExpiredField = value;
+                this.RaisePropertyChanged("passwordExpired");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool sandbox {
+            get {
+                return this.sandboxField;
+            }
+            set {
+                this.sandboxField = value;
+                this.RaisePropertyChanged("sandbox");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public string serverUrl {
             get {
                 return this.serverUrlField;
@@ -36,7 +62,7 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public string sessionId {
             get {
                 return this.sessionIdField;
@@ -47,7 +73,7 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public string userId {
             get {
                 return this.userIdField;

@@ -10,6 +10,8 @@ namespace SalesForceData.SalesForceAPI.Partner {
         
         private Error[] errorsField;
         
+        private string[] feedItemIdsField;
+        
         private string[] idsField;
         
         private bool successField;
@@ -36,7 +38,18 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ids", IsNullable=true, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("feedItemIds", IsNullable=true, Order=2)]
+        public string[] feedItemIds {
+            get {
+                return this.feedItemIdsField;
+            }
+            set {
+                this.feedItemIdsField = value;
+                this.RaisePropertyChanged("feedItemIds");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ids", IsNullable=true, Order=3)]
         public string[] ids {
             get {
                 return this.idsField;
@@ -47,7 +60,7 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public bool success {
             get {
                 return this.successField;

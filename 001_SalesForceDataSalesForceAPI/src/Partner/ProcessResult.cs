@@ -12,6 +12,12 @@ namespace SalesForceData.SalesForceAPI.Partner {
         
         private Error[] errorsField;
         
+        private string instanceIdField;
+        
+        private string instanceStatusField;
+        
+        private string[] newWorkitemIdsField;
+        
         private bool successField;
         
         [System.Xml.Serialization.XmlElementAttribute("actorIds", Order=0)]
@@ -47,7 +53,40 @@ namespace SalesForceData.SalesForceAPI.Partner {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public string instanceId {
+            get {
+                return this.instanceIdField;
+            }
+            set {
+                this.instanceIdField = value;
+                this.RaisePropertyChanged("instanceId");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public string instanceStatus {
+            get {
+                return this.instanceStatusField;
+            }
+            set {
+                this.instanceStatusField = value;
+                this.RaisePropertyChanged("instanceStatus");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("newWorkitemIds", IsNullable=true, Order=5)]
+        public string[] newWorkitemIds {
+            get {
+                return this.newWorkitemIdsField;
+            }
+            set {
+                this.newWorkitemIdsField = value;
+                this.RaisePropertyChanged("newWorkitemIds");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public bool success {
             get {
                 return this.successField;
