@@ -12,9 +12,13 @@ public sealed class PartnerService : RecordService
         RegexOptions.IgnoreCase);
     static readonly Regex QuickAction = new Regex(@"^((?<parent>\w+)\.)?New(?<target>\w+)$");
 
+    /// <summary>Ids of the one organization, profile and softphone layout that the one user has.</summary>
+    readonly string organizationId, profileId, softphoneLayoutId;
+
     public PartnerService(StandInState state)
         : base(state, "urn:partner.soap.sforce.com")
     {
+        (organizationId, profileId, softphoneLayoutId) = (state.NewId("Organization"), state.NewId("Profile"), state.NewId("SoftphoneLayout"));
     }
 
     public override XNamespace FaultNamespace => "urn:fault.partner.soap.sforce.com";
@@ -22,7 +26,8 @@ public sealed class PartnerService : RecordService
     public override XElement Handle(SoapCall call)
     {
         if (call.Operation == "login")
-            return Response(call, Result(("metadataServerUrl", call.BaseUrl + "/services/Soap/m/31.0"), ("serverUrl", call.BaseUrl + "/services/Soap/u/28.0"),
+            return Response(call, Result(("metadataServerUrl", call.BaseUrl + "/services/Soap/m/31.0"), ("passwordExpired", "false"), ("sandbox", "false"),
+                ("serverUrl", call.BaseUrl + "/services/Soap/u/28.0"),
                 ("sessionId", State.Login(call.Value("username"), call.Value("password"))), ("userId", State.UserId)));
         string sessionId = call.RequireSession();
         switch (call.Operation)
@@ -35,7 +40,11 @@ public sealed class PartnerService : RecordService
                     ? Result(("success", "true"))
                     : Result(Error("INVALID_SESSION_ID", "invalid session id: " + id), ("success", "false"))));
             case "getUserInfo":
-                return Response(call, Result(("userId", State.UserId), ("userName", State.Username)));
+                return Response(call, Result(("accessibilityMode", "false"), Nillable("currencySymbol"), ("orgAttachmentFileSizeLimit", "0"),
+                    Nillable("orgDefaultCurrencyIsoCode"), ("orgDisallowHtmlAttachments", "false"), ("orgHasPersonAccounts", "false"), ("organizationId", organizationId),
+                    ("organizationMultiCurrency", "false"), ("organizationName", ""), ("profileId", profileId), Nillable("roleId"), ("sessionSecondsValid", "7200"),
+                    Nillable("userDefaultCurrencyIsoCode"), ("userEmail", ""), ("userFullName", ""), ("userId", State.UserId), ("userLanguage", ""), ("userLocale", ""),
+                    ("userName", State.Username), ("userTimeZone", ""), ("userType", ""), ("userUiSkin", "")));
             case "getServerTimestamp":
                 return Response(call, Result(("timestamp", Date(DateTime.UtcNow))));
             case "setPassword":
@@ -66,6 +75,8 @@ public sealed class PartnerService : RecordService
                 return Response(call, Retrieve(call.Value("sObjectType"), call.Value("fieldList"), call.Values("ids")));
             case "query":
             case "queryAll":
+                RequireFields(Soql.Parse(call.Value("queryString")));
+                return Response(call, Query(call));
             case "queryMore":
                 return Response(call, Query(call));
             case "search":
@@ -74,7 +85,7 @@ public sealed class PartnerService : RecordService
             case "getDeleted":
                 return Response(call, Replication(call));
             case "describeGlobal":
-                return Response(call, Result(Store.Types.Select(t => new XElement(Ns + "sobjects", TypeNames(t)))));
+                return Response(call, Result(("encoding", "UTF-8"), ("maxBatchSize", "200"), Store.Types.Select(t => DescribeType("sobjects", t, null))));
             case "describeSearchScopeOrder":
                 return Response(call, Store.Types.Select(t => Result(TypeNames(t))));
             case "describeSObject":
@@ -83,33 +94,39 @@ public sealed class PartnerService : RecordService
                 return Response(call, call.Values("sObjectType").Select(Describe));
             case "describeLayout":
                 string type = RequireType(call.Value("sObjectType"));
-                return Response(call, Result(new XElement(Ns + "layouts", new XElement(Ns + "detailLayoutSections", new XElement(Ns + "heading", type),
-                    Fields(type).Select(f => new XElement(Ns + "layoutRows", new XElement(Ns + "layoutItems", new XElement(Ns + "label", f))))))));
+                return Response(call, Result(new XElement(Ns + "layouts", Element("detailLayoutSections", ("columns", "1"), ("heading", type),
+                    Fields(type).Select(f => Element("layoutRows", Element("layoutItems", ("editable", f == "Id" ? "false" : "true"), ("label", f), ("placeholder", "false"),
+                        ("required", "false")), ("numItems", "1"))), ("rows", Fields(type).Count().ToString()), ("useCollapsibleSection", "false"), ("useHeading", "true")),
+                    Nillable("id")), ("recordTypeSelectorRequired", "false")));
             case "describeTabs":
-                return Response(call, Result(Store.Types.Select(t => new XElement(Ns + "tabs", new XElement(Ns + "sobjectName", t)))));
+                return Response(call, Result(("label", ""), ("logoUrl", ""), ("selected", "false"), Store.Types.Select(t => Element("tabs",
+                    ("custom", "false"), ("iconUrl", ""), ("label", t), ("miniIconUrl", ""), ("sobjectName", t), ("url", "")))));
             case "describeSearchLayouts":
-                return Response(call, call.Values("sObjectType").Select(t => Result(
-                    Fields(RequireType(t)).Select(f => new XElement(Ns + "searchColumns", new XElement(Ns + "name", f))))));
+                return Response(call, call.Values("sObjectType").Select(RequireType).Select(t => Result(("label", t), ("limitRows", "0"),
+                    Fields(t).Select(f => Element("searchColumns", ("field", t + "." + f), Nillable("format"), ("label", f), ("name", f))))));
             case "describeSoftphoneLayout":
-                return Response(call, Result(new XElement(Ns + "callTypes", Store.Types.Select(t => new XElement(Ns + "sections",
-                    new XElement(Ns + "entityApiName", t), Fields(t).Select(f => new XElement(Ns + "items", new XElement(Ns + "itemApiName", f))))))));
+                return Response(call, Result(Element("callTypes", Element("infoFields", ("name", "Id")), ("name", ""), Store.Types.Select(t => new XElement(Ns + "sections",
+                    new XElement(Ns + "entityApiName", t), Fields(t).Select(f => new XElement(Ns + "items", new XElement(Ns + "itemApiName", f)))))),
+                    ("id", softphoneLayoutId), ("name", "")));
             case "describeDataCategoryGroups":
                 return Response(call, call.Values("sObjectType").SelectMany(t => Store.FieldOrder(RequireType(t)).Select(f => Result(
-                    ("categoryCount", Categories(t, f).Count().ToString()), ("name", f), ("sobject", t)))));
+                    ("categoryCount", Categories(t, f).Count().ToString()), ("description", ""), ("label", f), ("name", f), ("sobject", t)))));
             case "describeDataCategoryGroupStructures":
                 return Response(call, call.Body.Children("pairs").Select(p => (Group: p.ChildValue("dataCategoryGroupName"), Type: RequireType(p.ChildValue("sobject"))))
-                    .Select(p => Result(("name", p.Group), ("sobject", p.Type),
-                        Categories(p.Type, p.Group).Select(c => new XElement(Ns + "topCategories", new XElement(Ns + "name", c))))));
+                    .Select(p => Result(("description", ""), ("label", p.Group), ("name", p.Group), ("sobject", p.Type),
+                        Categories(p.Type, p.Group).Select(c => Element("topCategories", ("label", c), ("name", c))))));
             case "describeQuickActions":
                 return Response(call, call.Values("quickActions").Select(name => Action(name) is Match m
-                    ? Result(("name", name), m.Groups["parent"].Success ? new XElement(Ns + "targetParentField", m.Groups["parent"].Value + "Id") : null,
-                        ("targetSobjectType", m.Groups["target"].Value))
+                    ? Result(Nillable("height"), Nillable("iconName"), Nillable("iconUrl"), ("label", name), Nillable("miniIconUrl"), ("name", name),
+                        Nillable("sourceSobjectType", m.Groups["parent"].Success ? m.Groups["parent"].Value : null),
+                        Nillable("targetParentField", m.Groups["parent"].Success ? m.Groups["parent"].Value + "Id" : null), Nillable("targetRecordTypeId"),
+                        ("targetSobjectType", m.Groups["target"].Value), ("type", "Create"), Nillable("visualforcePageName"), Nillable("width"))
                     : throw new SoapFault("INVALID_TYPE", "no such quick action: " + name)));
             case "describeAvailableQuickActions":
                 string parent = call.Value("parentType");
                 string prefix = string.IsNullOrEmpty(parent) ? "" : RequireType(parent) + ".";
                 return Response(call, Store.Types.Where(t => !t.Equals(parent, StringComparison.OrdinalIgnoreCase))
-                    .Select(t => Result(("name", prefix + "New" + t))));
+                    .Select(t => Result(("label", prefix + "New" + t), ("name", prefix + "New" + t), ("type", "Create"))));
             case "performQuickActions":
                 return Response(call, call.Body.Children("quickActions").Select(PerformQuickAction));
             case "process":
@@ -135,7 +152,36 @@ public sealed class PartnerService : RecordService
     IEnumerable<string> Fields(string type) => Store.FieldOrder(type).Prepend("Id");
 
     object[] TypeNames(string type) =>
-        new object[] { new XElement(Ns + "keyPrefix", Store.All(type, true).First().Id.Substring(0, 3)), new XElement(Ns + "name", type) };
+        new object[] { new XElement(Ns + "keyPrefix", KeyPrefix(type)), new XElement(Ns + "name", type) };
+
+    string KeyPrefix(string type) => Store.All(type, true).First().Id.Substring(0, 3);
+
+    /// <summary>A type as describeGlobal (without fields) and describeSObject tell it: what the stand-in does with the records of any type it holds
+    /// is true, what it doesn't model false.</summary>
+    XElement DescribeType(string name, string type, IEnumerable<XElement> fields) =>
+        Element(name, ("activateable", "false"), ("createable", "true"), ("custom", "false"), ("customSetting", "false"), ("deletable", "true"),
+            ("deprecatedAndHidden", "false"), ("feedEnabled", "false"), fields, ("keyPrefix", KeyPrefix(type)), ("label", type), ("labelPlural", type),
+            ("layoutable", "true"), ("mergeable", "true"), ("name", type), ("queryable", "true"), ("replicateable", "true"), ("retrieveable", "true"),
+            ("searchable", "true"), ("triggerable", "false"), ("undeletable", "true"), ("updateable", "true"),
+            fields == null ? null : new[] { Nillable("urlDetail"), Nillable("urlEdit"), Nillable("urlNew") });
+
+    /// <summary>A field as describeSObject tells it: the Id that the stand-in sets, or a field that callers write as text.</summary>
+    XElement DescribeField(string field)
+    {
+        string id = field == "Id" ? "true" : "false", other = field == "Id" ? "false" : "true";
+        return Element("fields", ("autoNumber", "false"), ("byteLength", "0"), ("calculated", "false"), ("caseSensitive", "false"), ("createable", other),
+            ("custom", "false"), ("defaultedOnCreate", id), ("deprecatedAndHidden", "false"), ("digits", "0"), ("filterable", "true"), ("groupable", "false"),
+            ("idLookup", id), ("label", field), ("length", "0"), ("name", field), ("nameField", "false"), ("nillable", other), ("permissionable", "false"),
+            ("precision", "0"), ("restrictedPicklist", "false"), ("scale", "0"), ("soapType", field == "Id" ? "tns:ID" : "xsd:string"),
+            ("type", field == "Id" ? "id" : "string"), ("unique", id), ("updateable", other));
+    }
+
+    /// <summary>Faults a query that names a field which no record of its type was written with.</summary>
+    void RequireFields(Soql soql)
+    {
+        if (Store.Holds(soql.Type) && soql.Fields.FirstOrDefault(f => !Fields(soql.Type).Contains(f, StringComparer.OrdinalIgnoreCase)) is string field)
+            throw new SoapFault("INVALID_FIELD", $"No such column '{field}' on entity '{soql.Type}'.", "InvalidFieldFault");
+    }
 
     IEnumerable<string> Categories(string type, string field) =>
         Store.All(type, false).Select(r => r.Value(field)).Where(v => !string.IsNullOrEmpty(v)).Distinct();
@@ -157,7 +203,7 @@ public sealed class PartnerService : RecordService
     XElement Binned(string id, string notBinned, Action<Record> change) =>
         Store.Find(id) is not Record record ? NotFound(id)
         : record.IsDeleted ? Changed(record, change)
-        : Failed(notBinned, "not in the recycle bin: " + id);
+        : NotSaved(notBinned, "not in the recycle bin: " + id);
 
     protected override string TypeOf(XElement sObject) => sObject.ChildValue("type");
 
@@ -181,7 +227,7 @@ public sealed class PartnerService : RecordService
     XElement Describe(string type)
     {
         type = RequireType(type);
-        return Result(Fields(type).Select(f => new XElement(Ns + "fields", new XElement(Ns + "name", f))), TypeNames(type));
+        return DescribeType("result", type, Fields(type).Select(DescribeField));
     }
 
     /// <summary>A quick action named [ParentType.]New&lt;type&gt; for a type held; null for any other name.</summary>
@@ -205,15 +251,17 @@ public sealed class PartnerService : RecordService
     {
         string id = action.ChildValue("objectId");
         if (Live(id) == null)
-            return NotFound(id);
-        return Result(action.Children("nextApproverIds").Select(a => new XElement(Ns + "actorIds", a.Value)), ("entityId", id), ("success", "true"));
+            return Result(Nillable("entityId"), NotFound(id).Element(Ns + "errors"), Nillable("instanceId"), Nillable("instanceStatus"), ("success", "false"));
+        return Result(action.Children("nextApproverIds").Select(a => new XElement(Ns + "actorIds", a.Value)), ("entityId", id),
+            Nillable("instanceId"), Nillable("instanceStatus"), ("success", "true"));
     }
 
     XElement ConvertLead(XElement convert)
     {
         string leadId = convert.ChildValue("leadId");
         if (Live(leadId) is not Record lead || lead.Type != "Lead")
-            return Failed("INVALID_ID_FIELD", "no lead with id " + leadId);
+            return Result(Nillable("accountId"), Nillable("contactId"), Error("INVALID_ID_FIELD", "no lead with id " + leadId), Nillable("leadId"),
+                Nillable("opportunityId"), ("success", "false"));
         IEnumerable<XElement> Copy(params (string To, string From)[] fields) =>
             fields.Where(f => !string.IsNullOrEmpty(lead.Value(f.From))).Select(f => new XElement(f.To, lead.Value(f.From)));
         string accountId = Store.Create("Account", Copy(("Name", "Company"))).Id;
@@ -227,8 +275,7 @@ public sealed class PartnerService : RecordService
             new XElement("ConvertedAccountId", accountId), new XElement("ConvertedContactId", contactId),
             opportunityId == null ? null : new XElement("ConvertedOpportunityId", opportunityId) }.Where(f => f != null));
         return Result(("accountId", accountId), ("contactId", contactId), ("leadId", leadId),
-            opportunityId == null ? new XElement(Ns + "opportunityId", new XAttribute(StandInServer.Xsi + "nil", "true")) : new XElement(Ns + "opportunityId", opportunityId),
-            ("success", "true"));
+            Nillable("opportunityId", opportunityId), ("success", "true"));
     }
 
     /// <summary>Keeps a message with recipients as a sent EmailMessage record.</summary>
@@ -236,7 +283,7 @@ public sealed class PartnerService : RecordService
     {
         List<string> to = message.Children("toAddresses").Select(e => e.Value).Where(a => a.Length > 0).ToList();
         if (to.Count == 0)
-            return Failed("UNSPECIFIED_EMAIL_ADDRESS", "the message has no recipient");
+            return NotSent("UNSPECIFIED_EMAIL_ADDRESS", "the message has no recipient", "toAddresses");
         Store.Create("EmailMessage", new[] { new XElement("Subject", message.ChildValue("subject")), new XElement("ToAddress", string.Join("; ", to)),
             new XElement("TextBody", message.ChildValue("plainTextBody")), new XElement("Status", "Sent") });
         return Result(("success", "true"));
@@ -245,8 +292,18 @@ public sealed class PartnerService : RecordService
     XElement SendEmailMessage(string id)
     {
         if (Live(id) is not Record message || message.Type != "EmailMessage")
-            return Failed("INVALID_ID_FIELD", "no email message with id " + id);
+            return NotSent("INVALID_ID_FIELD", "no email message with id " + id);
         Store.Update(message, new[] { new XElement("Status", "Sent") });
         return Result(("success", "true"));
+    }
+
+    /// <summary>A failed send: its error (a SendEmailError) names the field given, if any, and no target object.</summary>
+    XElement NotSent(string statusCode, string message, string field = null)
+    {
+        XElement failed = Failed(statusCode, message);
+        XElement error = failed.Element(Ns + "errors");
+        error.AddFirst(field == null ? null : new XElement(Ns + "fields", field));
+        error.Add(Nillable("targetObjectId"));
+        return failed;
     }
 }

@@ -26,6 +26,18 @@ public abstract class RecordService : SoapService
     protected XElement Failed(string statusCode, string message, params (string, string)[] before) =>
         Result(before.Cast<object>().Append(Error(statusCode, message)).Append(("success", "false")).ToArray());
 
+    /// <summary>A failed save: as Failed, with the nil id that comes before success.</summary>
+    protected XElement NotSaved(string statusCode, string message, params (string, string)[] before)
+    {
+        XElement failed = Failed(statusCode, message, before);
+        failed.Element(Ns + "success").AddBeforeSelf(Nillable("id"));
+        return failed;
+    }
+
+    /// <summary>An element of the service's namespace with the value given, or nil without one.</summary>
+    protected XElement Nillable(string name, string value = null) =>
+        new XElement(Ns + name, value ?? (object)new XAttribute(StandInServer.Xsi + "nil", "true"));
+
     protected string RequireType(string type)
     {
         if (!Store.Holds(type))
@@ -36,8 +48,8 @@ public abstract class RecordService : SoapService
     protected Record Live(string id) => Store.Find(id) is Record r && !r.IsDeleted ? r : null;
 
     protected XElement NotFound(string id) => Store.Find(id) == null
-        ? Failed("INVALID_ID_FIELD", "invalid cross reference id: " + id)
-        : Failed("ENTITY_IS_DELETED", "entity is deleted: " + id);
+        ? NotSaved("INVALID_ID_FIELD", "invalid cross reference id: " + id)
+        : NotSaved("ENTITY_IS_DELETED", "entity is deleted: " + id);
 
     protected XElement Changed(Record record, Action<Record> change)
     {
@@ -47,7 +59,7 @@ public abstract class RecordService : SoapService
 
     protected XElement Create(XElement sObject) =>
         string.IsNullOrEmpty(TypeOf(sObject))
-            ? Failed("REQUIRED_FIELD_MISSING", "the sObject's type is missing")
+            ? NotSaved("REQUIRED_FIELD_MISSING", "the sObject's type is missing")
             : Result(("id", Store.Create(TypeOf(sObject), sObject.Elements()).Id), ("success", "true"));
 
     protected XElement Update(XElement sObject) =>
@@ -64,7 +76,11 @@ public abstract class RecordService : SoapService
         List<Record> matches = string.IsNullOrEmpty(key) ? new List<Record>()
             : Store.All(TypeOf(sObject) ?? "", false).Where(r => r.Value(fieldName) == key).ToList();
         if (matches.Count > 1)
-            return Failed(duplicateCode, $"{matches.Count} records have {fieldName} = {key}", ("created", "false"));
+        {
+            XElement failed = NotSaved(duplicateCode, $"{matches.Count} records have {fieldName} = {key}", ("created", "false"));
+            failed.Element(Ns + "errors").AddFirst(new XElement(Ns + "fields", fieldName));
+            return failed;
+        }
         if (matches.Count == 0)
         {
             XElement created = Create(sObject);
