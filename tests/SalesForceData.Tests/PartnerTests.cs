@@ -128,6 +128,10 @@ public class PartnerTests
         EmptyRecycleBinResult[] emptied = soap.emptyRecycleBin(new emptyRecycleBinRequest(session, null, new[] { gamma, ids[0] })).result;
         Assert.Equal(new[] { true, false }, emptied.Select(r => r.success));
         Assert.Equal(new[] { "Beta 2", null }, Retrieve(soap, session, "Name", "PartnerWidget", ids[1], gamma).Select(r => r == null ? null : Field(r, "Name")));
+
+        Create(soap, session, Record("PartnerWidget", ("Name", "Beta 3"), ("Code", "W-2")));
+        Error duplicate = soap.upsert(new upsertRequest(session, null, "Code", new[] { Record("PartnerWidget", ("Code", "W-2")) })).result[0].errors[0];
+        Assert.Equal(("Code", "2 records have Code = W-2", StatusCode.DUPLICATE_EXTERNAL_ID), (Assert.Single(duplicate.fields), duplicate.message, duplicate.statusCode));
     }
 
     [Fact]
@@ -164,6 +168,8 @@ public class PartnerTests
         foreach (string malformed in new[] { "SELECT FROM PartnerGadget", "SELECT Id FROM PartnerGadget WHERE Name" })
             Assert.Equal(ExceptionCode.MALFORMED_QUERY, Assert.Throws<FaultException<MalformedQueryFault>>(
                 () => soap.query(new queryRequest(session, null, null, malformed))).Detail.exceptionCode);
+        Assert.Equal(ExceptionCode.INVALID_FIELD, Assert.Throws<FaultException<InvalidFieldFault>>(
+            () => soap.query(new queryRequest(session, null, null, "SELECT Id, Weight FROM User"))).Detail.exceptionCode);
         Assert.Equal(ExceptionCode.INVALID_QUERY_LOCATOR, Assert.Throws<FaultException<InvalidQueryLocatorFault>>(
             () => soap.queryMore(new queryMoreRequest(session, null, null, "no-such-locator"))).Detail.exceptionCode);
         Assert.Equal(ExceptionCode.MALFORMED_SEARCH, Assert.Throws<FaultException<MalformedSearchFault>>(
@@ -271,7 +277,7 @@ public class PartnerTests
             new SingleEmailMessage { subject = "P6 nobody", plainTextBody = "Lost" },
         })).result;
         Assert.Equal(new[] { true, false }, sent.Select(r => r.success));
-        Assert.Equal(StatusCode.UNSPECIFIED_EMAIL_ADDRESS, sent[1].errors[0].statusCode);
+        Assert.Equal((StatusCode.UNSPECIFIED_EMAIL_ADDRESS, "toAddresses"), (sent[1].errors[0].statusCode, Assert.Single(sent[1].errors[0].fields)));
         sObject kept = Assert.Single(soap.query(new queryRequest(session, null, null, "SELECT ToAddress, TextBody FROM EmailMessage WHERE Subject LIKE 'P6%'")).result.records);
         Assert.Equal(("ada@example.org; bob@example.org", "Hi both"), (Field(kept, "ToAddress"), Field(kept, "TextBody")));
 
@@ -292,7 +298,8 @@ public class PartnerTests
         DateTime end = DateTime.UtcNow.AddSeconds(1);
 
         Assert.Equal(new[] { ids[0] }, soap.getUpdated(new getUpdatedRequest(session, null, "PartnerLogEntry", start, end)).result.ids);
-        Assert.Equal(new[] { ids[1] }, soap.getDeleted(new getDeletedRequest(session, null, "PartnerLogEntry", start, end)).result.deletedRecords.Select(d => d.id));
+        GetDeletedResult deleted = soap.getDeleted(new getDeletedRequest(session, null, "PartnerLogEntry", start, end)).result;
+        Assert.Equal((ids[1], end), (Assert.Single(deleted.deletedRecords).id, deleted.latestDateCovered.ToUniversalTime()));
         Assert.Null(soap.getUpdated(new getUpdatedRequest(session, null, "PartnerLogEntry", start.AddHours(-2), start.AddHours(-1))).result.ids);
         Assert.Equal(ExceptionCode.INVALID_TYPE, Assert.Throws<FaultException<InvalidSObjectFault>>(
             () => soap.getDeleted(new getDeletedRequest(session, null, "NoSuchType", start, end))).Detail.exceptionCode);
