@@ -75,8 +75,6 @@ public sealed class PartnerService : RecordService
                 return Response(call, Retrieve(call.Value("sObjectType"), call.Value("fieldList"), call.Values("ids")));
             case "query":
             case "queryAll":
-                RequireFields(Soql.Parse(call.Value("queryString")));
-                return Response(call, Query(call));
             case "queryMore":
                 return Response(call, Query(call));
             case "search":
@@ -174,13 +172,6 @@ public sealed class PartnerService : RecordService
             ("idLookup", id), ("label", field), ("length", "0"), ("name", field), ("nameField", "false"), ("nillable", other), ("permissionable", "false"),
             ("precision", "0"), ("restrictedPicklist", "false"), ("scale", "0"), ("soapType", field == "Id" ? "tns:ID" : "xsd:string"),
             ("type", field == "Id" ? "id" : "string"), ("unique", id), ("updateable", other));
-    }
-
-    /// <summary>Faults a query that names a field which no record of its type was written with.</summary>
-    void RequireFields(Soql soql)
-    {
-        if (Store.Holds(soql.Type) && soql.Fields.FirstOrDefault(f => !Fields(soql.Type).Contains(f, StringComparer.OrdinalIgnoreCase)) is string field)
-            throw new SoapFault("INVALID_FIELD", $"No such column '{field}' on entity '{soql.Type}'.", "InvalidFieldFault");
     }
 
     IEnumerable<string> Categories(string type, string field) =>

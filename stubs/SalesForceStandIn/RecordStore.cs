@@ -41,8 +41,7 @@ public sealed class RecordStore
         records.Add(user);
     }
 
-    /// <summary>The types that records were ever made of, purged ones included.</summary>
-    public IEnumerable<string> Types => fieldOrders.Keys;
+    public IEnumerable<string> Types => records.Select(r => r.Type).Distinct(StringComparer.OrdinalIgnoreCase);
 
     public bool Holds(string type) => Types.Contains(type, StringComparer.OrdinalIgnoreCase);
 

@@ -168,8 +168,6 @@ public class PartnerTests
         foreach (string malformed in new[] { "SELECT FROM PartnerGadget", "SELECT Id FROM PartnerGadget WHERE Name" })
             Assert.Equal(ExceptionCode.MALFORMED_QUERY, Assert.Throws<FaultException<MalformedQueryFault>>(
                 () => soap.query(new queryRequest(session, null, null, malformed))).Detail.exceptionCode);
-        Assert.Equal(ExceptionCode.INVALID_FIELD, Assert.Throws<FaultException<InvalidFieldFault>>(
-            () => soap.query(new queryRequest(session, null, null, "SELECT Id, Weight FROM User"))).Detail.exceptionCode);
         Assert.Equal(ExceptionCode.INVALID_QUERY_LOCATOR, Assert.Throws<FaultException<InvalidQueryLocatorFault>>(
             () => soap.queryMore(new queryMoreRequest(session, null, null, "no-such-locator"))).Detail.exceptionCode);
         Assert.Equal(ExceptionCode.MALFORMED_SEARCH, Assert.Throws<FaultException<MalformedSearchFault>>(

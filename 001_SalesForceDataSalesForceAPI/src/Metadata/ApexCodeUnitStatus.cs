@@ -9,10 +9,10 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum ApexCodeUnitStatus {
         
         /// <remarks/>
-        Inactive,
+        Active,
         
         /// <remarks/>
-        Active,
+        Inactive,
         
         /// <remarks/>
         Deleted

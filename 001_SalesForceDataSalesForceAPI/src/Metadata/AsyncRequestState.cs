@@ -9,13 +9,13 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum AsyncRequestState {
         
         /// <remarks/>
+        Completed,
+        
+        /// <remarks/>
         Queued,
         
         /// <remarks/>
         InProgress,
-        
-        /// <remarks/>
-        Completed,
         
         /// <remarks/>
         Error

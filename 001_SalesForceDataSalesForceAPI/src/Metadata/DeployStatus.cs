@@ -9,13 +9,13 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum DeployStatus {
         
         /// <remarks/>
+        Succeeded,
+        
+        /// <remarks/>
         Pending,
         
         /// <remarks/>
         InProgress,
-        
-        /// <remarks/>
-        Succeeded,
         
         /// <remarks/>
         SucceededPartial,

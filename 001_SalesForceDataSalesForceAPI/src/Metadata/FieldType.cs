@@ -9,6 +9,9 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum FieldType {
         
         /// <remarks/>
+        Text,
+        
+        /// <remarks/>
         AutoNumber,
         
         /// <remarks/>
@@ -46,9 +49,6 @@ namespace SalesForceData.SalesForceAPI.Metadata {
         
         /// <remarks/>
         MultiselectPicklist,
-        
-        /// <remarks/>
-        Text,
         
         /// <remarks/>
         TextArea,

@@ -9,6 +9,9 @@ namespace SalesForceData.SalesForceAPI.Metadata {
     public enum StatusCode {
         
         /// <remarks/>
+        DUPLICATE_VALUE,
+        
+        /// <remarks/>
         ALL_OR_NONE_OPERATION_ROLLED_BACK,
         
         /// <remarks/>
@@ -184,9 +187,6 @@ namespace SalesForceData.SalesForceAPI.Metadata {
         
         /// <remarks/>
         DUPLICATE_USERNAME,
-        
-        /// <remarks/>
-        DUPLICATE_VALUE,
         
         /// <remarks/>
         EMAIL_NOT_PROCESSED_DUE_TO_PRIOR_ERROR,

@@ -4,6 +4,8 @@ namespace SalesForceData.SalesForceAPI.Partner {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:fault.partner.soap.sforce.com")]
     public enum ExceptionCode {
         
+        INVALID_ID_FIELD,
+        
         APEX_TRIGGER_COUPLING_LIMIT,
         
         API_CURRENTLY_DISABLED,
@@ -99,8 +101,6 @@ namespace SalesForceData.SalesForceAPI.Partner {
         INVALID_FILTER_LANGUAGE,
         
         INVALID_FILTER_VALUE,
-        
-        INVALID_ID_FIELD,
         
         INVALID_INPUT_COMBINATION,
         

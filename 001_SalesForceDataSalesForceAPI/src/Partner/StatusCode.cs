@@ -4,6 +4,8 @@ namespace SalesForceData.SalesForceAPI.Partner {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
     public enum StatusCode {
         
+        DUPLICATE_EXTERNAL_ID,
+        
         ALL_OR_NONE_OPERATION_ROLLED_BACK,
         
         ALREADY_IN_PROCESS,
@@ -93,8 +95,6 @@ namespace SalesForceData.SalesForceAPI.Partner {
         DUPLICATE_CUSTOM_TAB_MOTIF,
         
         DUPLICATE_DEVELOPER_NAME,
-        
-        DUPLICATE_EXTERNAL_ID,
         
         DUPLICATE_MASTER_LABEL,
         

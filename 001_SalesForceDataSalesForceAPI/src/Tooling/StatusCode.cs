@@ -9,6 +9,9 @@ namespace SalesForceData.SalesForceAPI.Tooling {
     public enum StatusCode {
         
         /// <remarks/>
+        DUPLICATE_VALUE,
+        
+        /// <remarks/>
         ALL_OR_NONE_OPERATION_ROLLED_BACK,
         
         /// <remarks/>
@@ -154,9 +157,6 @@ namespace SalesForceData.SalesForceAPI.Tooling {
         
         /// <remarks/>
         DUPLICATE_USERNAME,
-        
-        /// <remarks/>
-        DUPLICATE_VALUE,
         
         /// <remarks/>
         EMAIL_NOT_PROCESSED_DUE_TO_PRIOR_ERROR,
