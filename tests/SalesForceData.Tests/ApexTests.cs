@@ -31,11 +31,12 @@ public class ApexTests
     {
         var (client, session) = LoggedIn();
         DebuggingInfo debugging = client.executeAnonymous(session, Debugging(), null, null, null, null,
-            "Integer apexA1Count = 2;\nSystem.debug('apexA1 ' + apexA1Count);", out ExecuteAnonymousResult result);
+            "Integer apexA1Count = 2;\nList<Integer> apexA1Counts = new List<Integer>{1, 2};\nSystem.debug('apexA1 ' + apexA1Count);", out ExecuteAnonymousResult result);
         Assert.True(result.compiled);
         Assert.True(result.success);
         Assert.Contains("|Integer apexA1Count = 2", debugging.debugLog);
         Assert.Contains("|System.debug('apexA1 ' + apexA1Count)", debugging.debugLog);
+        Assert.DoesNotContain("]|\n", debugging.debugLog);
     }
 
     [Fact]
@@ -45,7 +46,7 @@ public class ApexTests
         CompileClassResult[] classes = client.compileClasses(session, null, null, new[]
         {
             "public class ApexA2First {\n    public Integer value() { return 1; }\n}",
-            "public class ApexA2Second {\n    public String name() { return 'two'; }\n}",
+            "/* The second class for A2 */\npublic class ApexA2Second {\n    public String name() { return 'two'; }\n}",
         });
         CompileTriggerResult[] triggers = client.compileTriggers(session, null, null, new[]
         {

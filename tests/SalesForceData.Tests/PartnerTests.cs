@@ -159,13 +159,15 @@ public class PartnerTests
         SearchResult found = soap.search(new searchRequest(session, null, "FIND {LAMP} RETURNING PartnerGadget")).result;
         Assert.Equal(ids.Take(2), found.searchRecords.Select(r => r.record.Id));
         Assert.Equal("Blue lamp", Field(found.searchRecords[1].record, "Name"));
+        Assert.Equal(new[] { 0, 0 }, new[] { @"SELECT Id FROM PartnerGadget WHERE Name LIKE 'Red\_lamp'", "SELECT Id FROM User WHERE Name = 'null'" }
+            .Select(q => soap.query(new queryRequest(session, null, null, q)).result.size));
     }
 
     [Fact]
     public void P3_MalformedQueryBadLocatorAndMalformedSearchAreFaults()
     {
         var (soap, session) = LoggedIn();
-        foreach (string malformed in new[] { "SELECT FROM PartnerGadget", "SELECT Id FROM PartnerGadget WHERE Name" })
+        foreach (string malformed in new[] { "SELECT FROM PartnerGadget", "SELECT Id FROM PartnerGadget WHERE Name", "SELECT Id FROM PartnerGadget WHERE Name = 'x' OR" })
             Assert.Equal(ExceptionCode.MALFORMED_QUERY, Assert.Throws<FaultException<MalformedQueryFault>>(
                 () => soap.query(new queryRequest(session, null, null, malformed))).Detail.exceptionCode);
         Assert.Equal(ExceptionCode.INVALID_QUERY_LOCATOR, Assert.Throws<FaultException<InvalidQueryLocatorFault>>(

@@ -101,7 +101,7 @@ public class ToolingTests
         string coverage = client.create(session, new sObject[] { new ApexCodeCoverage { TestMethodName = "testT2", NumLinesCovered = 7, NumLinesCoveredSpecified = true } })[0].id;
         Assert.True(client.update(session, new sObject[] { new ApexCodeCoverage { Id = coverage, NumLinesCovered = 9, NumLinesCoveredSpecified = true } })[0].success);
         using (Headers(client, session.sessionId))
-            Assert.False(client.upsert("TestMethodName", new sObject[] { new ApexCodeCoverage { TestMethodName = "testT2", NumLinesUncovered = 2, NumLinesUncoveredSpecified = true } })[0].created);
+            Assert.False(client.upsert("testMethodName", new sObject[] { new ApexCodeCoverage { TestMethodName = "testT2", NumLinesUncovered = 2, NumLinesUncoveredSpecified = true } })[0].created);
         var covered = (ApexCodeCoverage)client.retrieve(session, "TestMethodName, NumLinesCovered, NumLinesUncovered", "ApexCodeCoverage", new[] { coverage })[0];
         Assert.Equal(("testT2", 9, 2), (covered.TestMethodName, covered.NumLinesCovered, covered.NumLinesUncovered));
 
