@@ -48,7 +48,7 @@ public sealed class ApexService : SoapService
             string declared = ApexSource.DeclaredName(script, keyword);
             if (problem != null)
             {
-                compiled.Add((null, Element(name, ("column", problem.Column.ToString()), Nil("id"),
+                compiled.Add((null, Element(name, ("column", problem.Column.ToString()), Nillable("id"),
                     ("line", problem.Line.ToString()), declared == null ? null : ("name", declared), ("problem", problem.Message), ("success", "false"))));
                 continue;
             }
@@ -63,7 +63,7 @@ public sealed class ApexService : SoapService
             if (keep)
                 State.Apex[declared] = code;
             compiled.Add((code, Element(name, ("bodyCrc", Crc32(script).ToString()), ("column", "-1"), ("id", code.Id), ("line", "-1"), ("name", declared),
-                triggers ? Nil("problem") : null, ("success", "true"))));
+                triggers ? Nillable("problem") : null, ("success", "true"))));
         }
         return compiled;
     }
@@ -79,14 +79,14 @@ public sealed class ApexService : SoapService
         {
             if (!apex.TryGetValue(className, out ApexCode code) || code.IsTrigger)
             {
-                failures.Add(Element("failures", ("id", ""), ("message", "No Apex class named " + className + " is held."), Nil("methodName"),
-                    ("name", className), Nil("namespace"), Nil("stackTrace"), ("time", "0"), ("type", "Class")));
+                failures.Add(Element("failures", ("id", ""), ("message", "No Apex class named " + className + " is held."), Nillable("methodName"),
+                    ("name", className), Nillable("namespace"), Nillable("stackTrace"), ("time", "0"), ("type", "Class")));
                 continue;
             }
-            coverage.Add(Element("codeCoverage", ("id", code.Id), ("name", code.Name), Nil("namespace"), ("numLocations", "0"),
+            coverage.Add(Element("codeCoverage", ("id", code.Id), ("name", code.Name), Nillable("namespace"), ("numLocations", "0"),
                 ("numLocationsNotCovered", "0"), ("type", "Class")));
             successes.AddRange(ApexSource.TestMethods(code.Body).Select(method =>
-                Element("successes", ("id", code.Id), ("methodName", method), ("name", code.Name), Nil("namespace"), ("time", "0"))));
+                Element("successes", ("id", code.Id), ("methodName", method), ("name", code.Name), Nillable("namespace"), ("time", "0"))));
         }
         return Element(name, coverage, failures, ("numFailures", failures.Count.ToString()),
             ("numTestsRun", (failures.Count + successes.Count).ToString()), successes, ("totalTime", "0"));
@@ -138,8 +138,6 @@ public sealed class ApexService : SoapService
         }
         return Element("result", scripts, ("success", "true"));
     }
-
-    XElement Nil(string name) => new XElement(Ns + name, new XAttribute(StandInServer.Xsi + "nil", "true"));
 
     /// <summary>The CRC-32 of the code's UTF-8 bytes.</summary>
     static int Crc32(string code)

@@ -34,10 +34,6 @@ public abstract class RecordService : SoapService
         return failed;
     }
 
-    /// <summary>An element of the service's namespace with the value given, or nil without one.</summary>
-    protected XElement Nillable(string name, string value = null) =>
-        new XElement(Ns + name, value ?? (object)new XAttribute(StandInServer.Xsi + "nil", "true"));
-
     protected string RequireType(string type)
     {
         if (!Store.Holds(type))

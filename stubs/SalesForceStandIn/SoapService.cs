@@ -35,13 +35,16 @@ public abstract class SoapService
         CompileProblem problem = ApexSource.Check(code, null);
         if (problem == null && call.Header("DebuggingHeader") != null)
             call.ResponseHeaders.Add(new XElement(Ns + "DebuggingInfo", new XElement(Ns + "debugLog", ApexSource.ExecutionLog(code))));
-        XElement Nil(string name) => new XElement(Ns + name, new XAttribute(StandInServer.Xsi + "nil", "true"));
         return problem == null
-            ? Element("result", ("column", "-1"), Nil("compileProblem"), ("compiled", "true"), Nil("exceptionMessage"), Nil("exceptionStackTrace"),
+            ? Element("result", ("column", "-1"), Nillable("compileProblem"), ("compiled", "true"), Nillable("exceptionMessage"), Nillable("exceptionStackTrace"),
                 ("line", "-1"), ("success", "true"))
             : Element("result", ("column", problem.Column.ToString()), ("compileProblem", problem.Message), ("compiled", "false"),
-                Nil("exceptionMessage"), Nil("exceptionStackTrace"), ("line", problem.Line.ToString()), ("success", "false"));
+                Nillable("exceptionMessage"), Nillable("exceptionStackTrace"), ("line", problem.Line.ToString()), ("success", "false"));
     }
+
+    /// <summary>An element of the service's namespace with the value given, or nil without one.</summary>
+    protected XElement Nillable(string name, string value = null) =>
+        new XElement(Ns + name, value ?? (object)new XAttribute(StandInServer.Xsi + "nil", "true"));
 
     protected XElement Error(string statusCode, string message) =>
         new XElement(Ns + "errors", new XElement(Ns + "message", message), new XElement(Ns + "statusCode", statusCode));

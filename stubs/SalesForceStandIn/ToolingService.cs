@@ -84,13 +84,11 @@ public sealed class ToolingService : RecordService
     }
 
     /// <summary>The one user; what the stand-in doesn't model is false, 0, empty or nil.</summary>
-    object[] UserInfo() => new object[] { ("accessibilityMode", "false"), Nil("currencySymbol"), ("orgAttachmentFileSizeLimit", "0"),
-        Nil("orgDefaultCurrencyIsoCode"), ("orgDisallowHtmlAttachments", "false"), ("orgHasPersonAccounts", "false"), ("organizationId", ""),
-        ("organizationMultiCurrency", "false"), ("organizationName", ""), ("profileId", ""), Nil("roleId"), ("sessionSecondsValid", "7200"),
-        Nil("userDefaultCurrencyIsoCode"), ("userEmail", State.Username), ("userFullName", ""), ("userId", State.UserId), ("userLanguage", ""),
+    object[] UserInfo() => new object[] { ("accessibilityMode", "false"), Nillable("currencySymbol"), ("orgAttachmentFileSizeLimit", "0"),
+        Nillable("orgDefaultCurrencyIsoCode"), ("orgDisallowHtmlAttachments", "false"), ("orgHasPersonAccounts", "false"), ("organizationId", ""),
+        ("organizationMultiCurrency", "false"), ("organizationName", ""), ("profileId", ""), Nillable("roleId"), ("sessionSecondsValid", "7200"),
+        Nillable("userDefaultCurrencyIsoCode"), ("userEmail", State.Username), ("userFullName", ""), ("userId", State.UserId), ("userLanguage", ""),
         ("userLocale", ""), ("userName", State.Username), ("userTimeZone", ""), ("userType", ""), ("userUiSkin", "") };
-
-    XElement Nil(string name) => new XElement(Ns + name, new XAttribute(StandInServer.Xsi + "nil", "true"));
 
     static string Bool(bool value) => value ? "true" : "false";
 
@@ -108,7 +106,7 @@ public sealed class ToolingService : RecordService
         fields.AddRange(Store.FieldOrder(type));
         IEnumerable<XElement> described = fields.Select(f => FieldXml(f, FieldType(f, records.Select(r => r.Value(f)).FirstOrDefault(v => !string.IsNullOrEmpty(v)))));
         return Result(TypeDescription(records[0].Type, records[0].Id.Substring(0, 3), described)
-            .Concat(new[] { Nil("urlDetail"), Nil("urlEdit"), Nil("urlNew") }).ToArray());
+            .Concat(new[] { Nillable("urlDetail"), Nillable("urlEdit"), Nillable("urlNew") }).ToArray());
     }
 
     /// <summary>A field: the Id is set by the stand-in and unique; any other field is written by the caller and may be empty.</summary>
