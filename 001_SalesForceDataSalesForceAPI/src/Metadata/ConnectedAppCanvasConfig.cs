@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Threading;
 using System.Xml.Serialization;
 
 namespace SalesForceData.SalesForceAPI.Metadata
@@ -27,8 +26,6 @@ namespace SalesForceData.SalesForceAPI.Metadata
 		private SamlInitiationMethod samlInitiationMethodField;
 
 		private bool samlInitiationMethodFieldSpecified;
-
-		private PropertyChangedEventHandler propertyChangedField;
 
 		[XmlElement(Order = 0)]
 		public AccessMethod accessMethod
@@ -128,37 +125,11 @@ namespace SalesForceData.SalesForceAPI.Metadata
 			}
 		}
 
-		public event PropertyChangedEventHandler PropertyChanged
-		{
-			add
-			{
-				PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChangedField;
-				PropertyChangedEventHandler propertyChangedEventHandler2;
-				do
-				{
-					propertyChangedEventHandler2 = propertyChangedEventHandler;
-					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler2, value);
-					propertyChangedEventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChangedField, value2, propertyChangedEventHandler2);
-				}
-				while ((object)propertyChangedEventHandler != (object)propertyChangedEventHandler2);
-			}
-			remove
-			{
-				PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChangedField;
-				PropertyChangedEventHandler propertyChangedEventHandler2;
-				do
-				{
-					propertyChangedEventHandler2 = propertyChangedEventHandler;
-					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler2, value);
-					propertyChangedEventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChangedField, value2, propertyChangedEventHandler2);
-				}
-				while ((object)propertyChangedEventHandler != (object)propertyChangedEventHandler2);
-			}
-		}
+		public event PropertyChangedEventHandler PropertyChanged;
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
-			PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChangedField;
+			PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChanged;
 			if (propertyChangedEventHandler != null)
 			{
 				propertyChangedEventHandler(this, new PropertyChangedEventArgs(propertyName));

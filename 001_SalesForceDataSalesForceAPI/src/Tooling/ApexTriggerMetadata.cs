@@ -12,8 +12,6 @@ namespace SalesForceData.SalesForceAPI.Tooling {
 
         private ApexCodeUnitStatus statusField;
 
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public double apiVersion {
             get {
@@ -47,31 +45,10 @@ namespace SalesForceData.SalesForceAPI.Tooling {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, propertyChanged);
-                }
-                while ((propertyChanged2 != propertyChanged));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2 = this.propertyChanged;
-                do {
-                    propertyChanged = propertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler removed = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged, value)));
-                    propertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, removed, propertyChanged);
-                }
-                while ((propertyChanged2 != propertyChanged));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
