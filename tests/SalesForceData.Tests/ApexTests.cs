@@ -27,34 +27,34 @@ public class ApexTests
         "@isTest\npublic class " + name + " {\n" + string.Concat(methods.Select(m => "    static testMethod void " + m + "() {\n        System.assert(true);\n    }\n")) + "}";
 
     [Fact]
-    public void A1_ExecuteAnonymous_ReturnsCompiledSuccessAndTheDebugLog()
+    public void ExecuteAnonymous_ReturnsCompiledSuccessAndTheDebugLog()
     {
         var (client, session) = LoggedIn();
         DebuggingInfo debugging = client.executeAnonymous(session, Debugging(), null, null, null, null,
-            "Integer apexA1Count = 2;\nList<Integer> apexA1Counts = new List<Integer>{1, 2};\nSystem.debug('apexA1 ' + apexA1Count);", out ExecuteAnonymousResult result);
+            "Integer apexAnonymousCount = 2;\nList<Integer> apexAnonymousCounts = new List<Integer>{1, 2};\nSystem.debug('apexAnonymous ' + apexAnonymousCount);", out ExecuteAnonymousResult result);
         Assert.True(result.compiled);
         Assert.True(result.success);
-        Assert.Contains("|Integer apexA1Count = 2", debugging.debugLog);
-        Assert.Contains("|System.debug('apexA1 ' + apexA1Count)", debugging.debugLog);
+        Assert.Contains("|Integer apexAnonymousCount = 2", debugging.debugLog);
+        Assert.Contains("|System.debug('apexAnonymous ' + apexAnonymousCount)", debugging.debugLog);
         Assert.DoesNotContain("]|\n", debugging.debugLog);
     }
 
     [Fact]
-    public void A2_CompileClassesAndTriggers_ReturnsOneResultEach()
+    public void CompileClassesAndTriggers_ReturnsOneResultEach()
     {
         var (client, session) = LoggedIn();
         CompileClassResult[] classes = client.compileClasses(session, null, null, new[]
         {
-            "public class ApexA2First {\n    public Integer value() { return 1; }\n}",
-            "/* The second class for A2 */\npublic class ApexA2Second {\n    public String name() { return 'two'; }\n}",
+            "public class ApexCompileFirst {\n    public Integer value() { return 1; }\n}",
+            "/* The second class for compiling */\npublic class ApexCompileSecond {\n    public String name() { return 'two'; }\n}",
         });
         CompileTriggerResult[] triggers = client.compileTriggers(session, null, null, new[]
         {
-            "trigger ApexA2OnAccount on Account (before insert) {\n    System.debug(Trigger.new);\n}",
-            "trigger ApexA2OnContact on Contact (after update) {\n    System.debug(Trigger.old);\n}",
+            "trigger ApexCompileOnAccount on Account (before insert) {\n    System.debug(Trigger.new);\n}",
+            "trigger ApexCompileOnContact on Contact (after update) {\n    System.debug(Trigger.old);\n}",
         });
-        Assert.Equal(new[] { "ApexA2First", "ApexA2Second" }, classes.Select(c => c.name));
-        Assert.Equal(new[] { "ApexA2OnAccount", "ApexA2OnContact" }, triggers.Select(t => t.name));
+        Assert.Equal(new[] { "ApexCompileFirst", "ApexCompileSecond" }, classes.Select(c => c.name));
+        Assert.Equal(new[] { "ApexCompileOnAccount", "ApexCompileOnContact" }, triggers.Select(t => t.name));
         Assert.All(classes, c => Assert.True(c.success));
         Assert.All(triggers, t => Assert.True(t.success));
         string[] ids = classes.Select(c => c.id).Concat(triggers.Select(t => t.id)).ToArray();
@@ -63,66 +63,66 @@ public class ApexTests
     }
 
     [Fact]
-    public void A3_CompileAndTest_RunsTheTestsAndKeepsNothingOnCheckOnly()
+    public void CompileAndTest_RunsTheTestsAndKeepsNothingOnCheckOnly()
     {
         var (client, session) = LoggedIn();
         var request = new CompileAndTestRequest
         {
             checkOnly = true,
-            classes = new[] { TestClass("ApexA3Tests", "first", "second"), "public class ApexA3Helper {\n}" },
-            triggers = new[] { "trigger ApexA3OnLead on Lead (before insert) {\n}" },
-            runTestsRequest = new RunTestsRequest { classes = new[] { "ApexA3Tests" } },
+            classes = new[] { TestClass("ApexCompileAndTestTests", "first", "second"), "public class ApexCompileAndTestHelper {\n}" },
+            triggers = new[] { "trigger ApexCompileAndTestOnLead on Lead (before insert) {\n}" },
+            runTestsRequest = new RunTestsRequest { classes = new[] { "ApexCompileAndTestTests" } },
         };
         client.compileAndTest(session, null, null, null, request, out CompileAndTestResult checkedOnly);
         Assert.True(checkedOnly.success);
-        Assert.Equal(new[] { "ApexA3Tests", "ApexA3Helper" }, checkedOnly.classes.Select(c => c.name));
-        Assert.Equal("ApexA3OnLead", Assert.Single(checkedOnly.triggers).name);
+        Assert.Equal(new[] { "ApexCompileAndTestTests", "ApexCompileAndTestHelper" }, checkedOnly.classes.Select(c => c.name));
+        Assert.Equal("ApexCompileAndTestOnLead", Assert.Single(checkedOnly.triggers).name);
         Assert.Equal(2, checkedOnly.runTestsResult.numTestsRun);
         Assert.Equal(new[] { "first", "second" }, checkedOnly.runTestsResult.successes.Select(s => s.methodName));
-        client.runTests(session, null, null, new RunTestsRequest { classes = new[] { "ApexA3Tests" } }, out RunTestsResult notKept);
+        client.runTests(session, null, null, new RunTestsRequest { classes = new[] { "ApexCompileAndTestTests" } }, out RunTestsResult notKept);
         Assert.Equal(1, notKept.numFailures);
 
         request.checkOnly = false;
         client.compileAndTest(session, null, null, null, request, out CompileAndTestResult kept);
         Assert.True(kept.success);
-        client.runTests(session, null, null, new RunTestsRequest { classes = new[] { "ApexA3Tests" } }, out RunTestsResult afterwards);
+        client.runTests(session, null, null, new RunTestsRequest { classes = new[] { "ApexCompileAndTestTests" } }, out RunTestsResult afterwards);
         Assert.Equal(0, afterwards.numFailures);
         Assert.Equal(kept.classes[0].id, afterwards.successes[0].id);
     }
 
     [Fact]
-    public void A4_RunTests_ReportsEachTestMethodOfTheNamedClasses()
+    public void RunTests_ReportsEachTestMethodOfTheNamedClasses()
     {
         var (client, session) = LoggedIn();
         CompileClassResult[] compiled = client.compileClasses(session, null, null,
-            new[] { TestClass("ApexA4One", "addsUp", "splits"), TestClass("ApexA4Two", "joins") });
-        client.runTests(session, null, null, new RunTestsRequest { classes = new[] { "ApexA4One", "ApexA4Two" } }, out RunTestsResult result);
+            new[] { TestClass("ApexRunOne", "addsUp", "splits"), TestClass("ApexRunTwo", "joins") });
+        client.runTests(session, null, null, new RunTestsRequest { classes = new[] { "ApexRunOne", "ApexRunTwo" } }, out RunTestsResult result);
         Assert.Equal(3, result.numTestsRun);
         Assert.Equal(0, result.numFailures);
-        Assert.Equal(new[] { "ApexA4One.addsUp", "ApexA4One.splits", "ApexA4Two.joins" }, result.successes.Select(s => s.name + "." + s.methodName));
+        Assert.Equal(new[] { "ApexRunOne.addsUp", "ApexRunOne.splits", "ApexRunTwo.joins" }, result.successes.Select(s => s.name + "." + s.methodName));
         Assert.Equal(new[] { compiled[0].id, compiled[0].id, compiled[1].id }, result.successes.Select(s => s.id));
     }
 
     [Fact]
-    public void A5_WsdlToApex_WritesOneClassPerPortTypeWithOneMethodPerOperation()
+    public void WsdlToApex_WritesOneClassPerPortTypeWithOneMethodPerOperation()
     {
         var (client, session) = LoggedIn();
-        const string wsdl = @"<definitions xmlns=""http://schemas.xmlsoap.org/wsdl/"" xmlns:tns=""urn:apexA5"" targetNamespace=""urn:apexA5"">
+        const string wsdl = @"<definitions xmlns=""http://schemas.xmlsoap.org/wsdl/"" xmlns:tns=""urn:apexWsdl"" targetNamespace=""urn:apexWsdl"">
   <message name=""quoteRequest""><part name=""symbol"" /><part name=""day"" /></message>
   <message name=""emptyRequest"" />
-  <portType name=""ApexA5Quotes"">
+  <portType name=""ApexWsdlQuotes"">
     <operation name=""getQuote""><input message=""tns:quoteRequest"" /></operation>
     <operation name=""listSymbols""><input message=""tns:emptyRequest"" /></operation>
   </portType>
-  <portType name=""ApexA5Status""><operation name=""ping""><input message=""tns:emptyRequest"" /></operation></portType>
+  <portType name=""ApexWsdlStatus""><operation name=""ping""><input message=""tns:emptyRequest"" /></operation></portType>
 </definitions>";
         WsdlToApexResult result = client.wsdlToApex(session, null, new WsdlToApexInfo { wsdl = wsdl });
         Assert.True(result.success);
         Assert.Equal(2, result.apexScripts.Length);
-        Assert.StartsWith("public class ApexA5Quotes {", result.apexScripts[0]);
+        Assert.StartsWith("public class ApexWsdlQuotes {", result.apexScripts[0]);
         Assert.Contains("public void getQuote(Object symbol, Object day)", result.apexScripts[0]);
         Assert.Contains("public void listSymbols()", result.apexScripts[0]);
-        Assert.StartsWith("public class ApexA5Status {", result.apexScripts[1]);
+        Assert.StartsWith("public class ApexWsdlStatus {", result.apexScripts[1]);
         Assert.Contains("public void ping()", result.apexScripts[1]);
     }
 
@@ -184,7 +184,7 @@ public class ApexTests
     public void WsdlToApex_NotXml_FailsWithItsError()
     {
         var (client, session) = LoggedIn();
-        WsdlToApexResult result = client.wsdlToApex(session, null, new WsdlToApexInfo { wsdl = "apexA5 is <not xml" });
+        WsdlToApexResult result = client.wsdlToApex(session, null, new WsdlToApexInfo { wsdl = "apexWsdl is <not xml" });
         Assert.False(result.success);
         Assert.Null(result.apexScripts);
         Assert.False(string.IsNullOrEmpty(Assert.Single(result.errors)));

@@ -64,7 +64,7 @@ public class MetadataTests
     }
 
     [Fact]
-    public void M1_CreateReadUpdateUpsertRenameAndDeleteComponents()
+    public void CreateReadUpdateUpsertRenameAndDeleteComponents()
     {
         var (client, session) = LoggedIn();
         SaveResult[] created = client.createMetadata(session, null, new Metadata[] { Field("Account.MdOne__c", "One"), Class("MdOne", "public class MdOne {}") });
@@ -94,7 +94,7 @@ public class MetadataTests
     }
 
     [Fact]
-    public void M1_ComponentsThatExistOrDoNotFailInTheirResults()
+    public void ComponentsThatExistOrDoNotFailInTheirResults()
     {
         var (client, session) = LoggedIn();
         client.createMetadata(session, null, new Metadata[] { Class("MdTaken", "public class MdTaken {}"), Class("MdAlsoTaken", "public class MdAlsoTaken {}") });
@@ -113,7 +113,7 @@ public class MetadataTests
     }
 
     [Fact]
-    public void M1_CallsWithoutALiveSessionAreRefused()
+    public void CallsWithoutALiveSessionAreRefused()
     {
         var (client, _) = LoggedIn();
         foreach (SessionHeader session in new[] { null, new SessionHeader { sessionId = "no-such-session" } })
@@ -122,7 +122,7 @@ public class MetadataTests
     }
 
     [Fact]
-    public void M2_DescribeAndListTheComponentsHeld()
+    public void DescribeAndListTheComponentsHeld()
     {
         var (client, session) = LoggedIn();
         client.createMetadata(session, null, new Metadata[]
@@ -145,7 +145,7 @@ public class MetadataTests
     }
 
     [Fact]
-    public void M3_DeployAZipAndFollowItsJob()
+    public void DeployAZipAndFollowItsJob()
     {
         var (client, session) = LoggedIn();
         AsyncResult job = client.deploy(session, null, null, Zip(ClassFiles("MdDeployA", "MdDeployB")), new DeployOptions());
@@ -177,7 +177,7 @@ public class MetadataTests
     }
 
     [Fact]
-    public void M3_DeployOfAZipWithoutItsFilesFaults()
+    public void DeployOfAZipWithoutItsFilesFaults()
     {
         var (client, session) = LoggedIn();
         byte[] withoutPackage = Zip(ClassFiles("MdBadZip").Skip(1));
@@ -187,7 +187,7 @@ public class MetadataTests
     }
 
     [Fact]
-    public void M3_M4_UnknownJobIdsFault()
+    public void UnknownJobIdsFault()
     {
         var (client, session) = LoggedIn();
         const string unknown = "a99000000000000000";
@@ -202,7 +202,7 @@ public class MetadataTests
     }
 
     [Fact]
-    public void M4_RetrieveAPackageOfHeldComponents()
+    public void RetrieveAPackageOfHeldComponents()
     {
         var (client, session) = LoggedIn();
         client.deploy(session, null, null, Zip(ClassFiles("MdRetrieveA", "MdRetrieveB")), new DeployOptions());

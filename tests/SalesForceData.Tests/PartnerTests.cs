@@ -49,7 +49,7 @@ public class PartnerTests
         soap.retrieve(new retrieveRequest(session, null, fields, type, ids)).result;
 
     [Fact]
-    public void P1_LoginKeepsTheSessionUntilLogout()
+    public void LoginKeepsTheSessionUntilLogout()
     {
         Soap soap = Channel();
         LoginResult login = Login(soap);
@@ -77,7 +77,7 @@ public class PartnerTests
     }
 
     [Fact]
-    public void P1_WrongPasswordMissingSessionAndBadPasswordChangesAreRefused()
+    public void WrongPasswordMissingSessionAndBadPasswordChangesAreRefused()
     {
         Soap soap = Channel();
         Assert.Equal(ExceptionCode.INVALID_LOGIN, Assert.Throws<FaultException<LoginFault>>(() => Login(soap, "wrong")).Detail.exceptionCode);
@@ -92,7 +92,7 @@ public class PartnerTests
     }
 
     [Fact]
-    public void P2_CreateUpdateUpsertMergeDeleteUndeleteAndEmptyRecycleBin()
+    public void CreateUpdateUpsertMergeDeleteUndeleteAndEmptyRecycleBin()
     {
         var (soap, session) = LoggedIn();
         string[] ids = Create(soap, session, Record("PartnerWidget", ("Name", "Alpha"), ("Code", "W-1")), Record("PartnerWidget", ("Name", "Beta"), ("Code", "W-2")));
@@ -135,13 +135,13 @@ public class PartnerTests
     }
 
     [Fact]
-    public void P3_QueryQueryMoreQueryAllRetrieveAndSearch()
+    public void QueryQueryMoreQueryAllRetrieveAndSearch()
     {
         var (soap, session) = LoggedIn();
-        string[] ids = Create(soap, session, Record("PartnerGadget", ("Name", "Red lamp"), ("Shelf", "P3")),
-            Record("PartnerGadget", ("Name", "Blue lamp"), ("Shelf", "P3")), Record("PartnerGadget", ("Name", "Green lamp"), ("Shelf", "P3")));
+        string[] ids = Create(soap, session, Record("PartnerGadget", ("Name", "Red lamp"), ("Shelf", "Queries")),
+            Record("PartnerGadget", ("Name", "Blue lamp"), ("Shelf", "Queries")), Record("PartnerGadget", ("Name", "Green lamp"), ("Shelf", "Queries")));
         soap.delete(new deleteRequest(session, null, new[] { ids[2] }));
-        const string query = "SELECT Id, Name FROM PartnerGadget WHERE Shelf = 'P3'";
+        const string query = "SELECT Id, Name FROM PartnerGadget WHERE Shelf = 'Queries'";
 
         var batch = new QueryOptions { batchSize = 1, batchSizeSpecified = true };
         QueryResult first = soap.query(new queryRequest(session, null, batch, query)).result;
@@ -154,7 +154,7 @@ public class PartnerTests
         Assert.Equal(ids, soap.queryAll(new queryAllRequest(session, null, null, query)).result.records.Select(r => r.Id));
 
         sObject[] read = Retrieve(soap, session, "Shelf", "PartnerGadget", ids[1], ids[2]);
-        Assert.Equal(("P3", null), (Field(read[0], "Shelf"), Field(read[0], "Name")));
+        Assert.Equal(("Queries", null), (Field(read[0], "Shelf"), Field(read[0], "Name")));
         Assert.Null(read[1]);
         SearchResult found = soap.search(new searchRequest(session, null, "FIND {LAMP} RETURNING PartnerGadget")).result;
         Assert.Equal(ids.Take(2), found.searchRecords.Select(r => r.record.Id));
@@ -164,7 +164,7 @@ public class PartnerTests
     }
 
     [Fact]
-    public void P3_MalformedQueryBadLocatorAndMalformedSearchAreFaults()
+    public void MalformedQueryBadLocatorAndMalformedSearchAreFaults()
     {
         var (soap, session) = LoggedIn();
         foreach (string malformed in new[] { "SELECT FROM PartnerGadget", "SELECT Id FROM PartnerGadget WHERE Name", "SELECT Id FROM PartnerGadget WHERE Name = 'x' OR" })
@@ -177,7 +177,7 @@ public class PartnerTests
     }
 
     [Fact]
-    public void P4_DescribeTheTypesFieldsAndRecordsHeld()
+    public void DescribeTheTypesFieldsAndRecordsHeld()
     {
         var (soap, session) = LoggedIn();
         string[] ids = Create(soap, session, Record("PartnerGizmo", ("Name", "Dial"), ("Color", "Red")),
@@ -211,7 +211,7 @@ public class PartnerTests
     }
 
     [Fact]
-    public void P5_ProcessSubmitsRecordsForApproval()
+    public void ProcessSubmitsRecordsForApproval()
     {
         var (soap, session) = LoggedIn();
         string[] ids = Create(soap, session, Record("PartnerExpense", ("Amount", "12")), Record("PartnerExpense", ("Amount", "30")));
@@ -225,7 +225,7 @@ public class PartnerTests
     }
 
     [Fact]
-    public void P5_ConvertLeadMakesAccountContactAndOpportunity()
+    public void ConvertLeadMakesAccountContactAndOpportunity()
     {
         var (soap, session) = LoggedIn();
         string[] leads = Create(soap, session, Record("Lead", ("FirstName", "Ada"), ("LastName", "Lovelace"), ("Company", "Engines Ltd")),
@@ -251,7 +251,7 @@ public class PartnerTests
     }
 
     [Fact]
-    public void P5_PerformQuickActionsCreatesTheRecordsItsActionsDescribe()
+    public void PerformQuickActionsCreatesTheRecordsItsActionsDescribe()
     {
         var (soap, session) = LoggedIn();
         string project = Create(soap, session, Record("PartnerProject", ("Name", "Bridge")), Record("PartnerTask", ("Name", "Survey")))[0];
@@ -268,28 +268,28 @@ public class PartnerTests
     }
 
     [Fact]
-    public void P6_SendEmailAndSendEmailMessageAnswerPerMessage()
+    public void SendEmailAndSendEmailMessageAnswerPerMessage()
     {
         var (soap, session) = LoggedIn();
         SendEmailResult[] sent = soap.sendEmail(new sendEmailRequest(session, null, new Email[]
         {
-            new SingleEmailMessage { subject = "P6 hello", toAddresses = new[] { "ada@example.org", "bob@example.org" }, plainTextBody = "Hi both" },
-            new SingleEmailMessage { subject = "P6 nobody", plainTextBody = "Lost" },
+            new SingleEmailMessage { subject = "Mail hello", toAddresses = new[] { "ada@example.org", "bob@example.org" }, plainTextBody = "Hi both" },
+            new SingleEmailMessage { subject = "Mail nobody", plainTextBody = "Lost" },
         })).result;
         Assert.Equal(new[] { true, false }, sent.Select(r => r.success));
         Assert.Equal((StatusCode.UNSPECIFIED_EMAIL_ADDRESS, "toAddresses"), (sent[1].errors[0].statusCode, Assert.Single(sent[1].errors[0].fields)));
-        sObject kept = Assert.Single(soap.query(new queryRequest(session, null, null, "SELECT ToAddress, TextBody FROM EmailMessage WHERE Subject LIKE 'P6%'")).result.records);
+        sObject kept = Assert.Single(soap.query(new queryRequest(session, null, null, "SELECT ToAddress, TextBody FROM EmailMessage WHERE Subject LIKE 'Mail%'")).result.records);
         Assert.Equal(("ada@example.org; bob@example.org", "Hi both"), (Field(kept, "ToAddress"), Field(kept, "TextBody")));
 
-        string[] drafts = Create(soap, session, Record("EmailMessage", ("Subject", "P6 draft one"), ("Status", "Draft")),
-            Record("EmailMessage", ("Subject", "P6 draft two"), ("Status", "Draft")));
+        string[] drafts = Create(soap, session, Record("EmailMessage", ("Subject", "Mail draft one"), ("Status", "Draft")),
+            Record("EmailMessage", ("Subject", "Mail draft two"), ("Status", "Draft")));
         SendEmailResult[] messages = soap.sendEmailMessage(new sendEmailMessageRequest(session, null, drafts.Append(UnknownId).ToArray())).result;
         Assert.Equal(new[] { true, true, false }, messages.Select(r => r.success));
-        Assert.Equal(3, soap.query(new queryRequest(session, null, null, "SELECT Id FROM EmailMessage WHERE Subject LIKE 'P6%' AND Status = 'Sent'")).result.size);
+        Assert.Equal(3, soap.query(new queryRequest(session, null, null, "SELECT Id FROM EmailMessage WHERE Subject LIKE 'Mail%' AND Status = 'Sent'")).result.size);
     }
 
     [Fact]
-    public void P7_GetUpdatedAndGetDeletedInTheWindow()
+    public void GetUpdatedAndGetDeletedInTheWindow()
     {
         var (soap, session) = LoggedIn();
         DateTime start = DateTime.UtcNow.AddSeconds(-1);

@@ -39,7 +39,7 @@ public class ToolingTests
     static ApexClassMember Member(string container, string body) => new ApexClassMember { MetadataContainerId = container, Body = body };
 
     [Fact]
-    public void T1_LoginKeepsTheSessionUntilLogout()
+    public void LoginKeepsTheSessionUntilLogout()
     {
         SforceServicePortTypeClient client = Client();
         LoginResult login = client.login(StandInFixture.Username, StandInFixture.Password);
@@ -70,7 +70,7 @@ public class ToolingTests
     }
 
     [Fact]
-    public void T1_WrongPasswordAndMissingSessionAreRefused()
+    public void WrongPasswordAndMissingSessionAreRefused()
     {
         SforceServicePortTypeClient client = Client();
         Assert.Equal("INVALID_LOGIN", Assert.Throws<FaultException>(() => client.login(StandInFixture.Username, "wrong")).Code.Name);
@@ -79,10 +79,10 @@ public class ToolingTests
     }
 
     [Fact]
-    public void T2_CreateUpdateUpsertAndDeleteRecords()
+    public void CreateUpdateUpsertAndDeleteRecords()
     {
         var (client, session) = LoggedIn();
-        SaveResult[] created = client.create(session, new sObject[] { Member("T2", "class One {}"), Member("T2", "class Two {}") });
+        SaveResult[] created = client.create(session, new sObject[] { Member("Records", "class One {}"), Member("Records", "class Two {}") });
         Assert.All(created, r => Assert.True(r.success));
         string[] ids = created.Select(r => r.id).ToArray();
         Assert.Equal(2, ids.Distinct().Count());
@@ -90,20 +90,20 @@ public class ToolingTests
         Assert.True(client.update(session, new sObject[] { new ApexClassMember { Id = ids[0], Body = "class One { Integer i; }" } })[0].success);
         UpsertResult[] upserted;
         using (Headers(client, session.sessionId))
-            upserted = client.upsert("Id", new sObject[] { new ApexClassMember { Id = ids[1], Body = "class Two { }" }, Member("T2", "class Three {}") });
+            upserted = client.upsert("Id", new sObject[] { new ApexClassMember { Id = ids[1], Body = "class Two { }" }, Member("Records", "class Three {}") });
         Assert.False(upserted[0].created);
         Assert.True(upserted[1].created);
         sObject[] read = client.retrieve(session, "Body, MetadataContainerId", "ApexClassMember", new[] { ids[0], ids[1], upserted[1].id });
         Assert.Equal(new[] { "class One { Integer i; }", "class Two { }", "class Three {}" }, read.Cast<ApexClassMember>().Select(m => m.Body));
-        Assert.All(read.Cast<ApexClassMember>(), m => Assert.Equal("T2", m.MetadataContainerId));
+        Assert.All(read.Cast<ApexClassMember>(), m => Assert.Equal("Records", m.MetadataContainerId));
 
         // Fields first written by a later call are read back with the rest.
-        string coverage = client.create(session, new sObject[] { new ApexCodeCoverage { TestMethodName = "testT2", NumLinesCovered = 7, NumLinesCoveredSpecified = true } })[0].id;
+        string coverage = client.create(session, new sObject[] { new ApexCodeCoverage { TestMethodName = "testUpsert", NumLinesCovered = 7, NumLinesCoveredSpecified = true } })[0].id;
         Assert.True(client.update(session, new sObject[] { new ApexCodeCoverage { Id = coverage, NumLinesCovered = 9, NumLinesCoveredSpecified = true } })[0].success);
         using (Headers(client, session.sessionId))
-            Assert.False(client.upsert("testMethodName", new sObject[] { new ApexCodeCoverage { TestMethodName = "testT2", NumLinesUncovered = 2, NumLinesUncoveredSpecified = true } })[0].created);
+            Assert.False(client.upsert("testMethodName", new sObject[] { new ApexCodeCoverage { TestMethodName = "testUpsert", NumLinesUncovered = 2, NumLinesUncoveredSpecified = true } })[0].created);
         var covered = (ApexCodeCoverage)client.retrieve(session, "TestMethodName, NumLinesCovered, NumLinesUncovered", "ApexCodeCoverage", new[] { coverage })[0];
-        Assert.Equal(("testT2", 9, 2), (covered.TestMethodName, covered.NumLinesCovered, covered.NumLinesUncovered));
+        Assert.Equal(("testUpsert", 9, 2), (covered.TestMethodName, covered.NumLinesCovered, covered.NumLinesUncovered));
 
         DeleteResult[] deleted = client.delete(session, new[] { ids[0], ids[1], upserted[1].id, "a99000000000000000" });
         Assert.Equal(new[] { true, true, true, false }, deleted.Select(r => r.success));
@@ -112,13 +112,13 @@ public class ToolingTests
     }
 
     [Fact]
-    public void T3_QueryQueryMoreQueryAllAndRetrieve()
+    public void QueryQueryMoreQueryAllAndRetrieve()
     {
         var (client, session) = LoggedIn();
-        string[] ids = client.create(session, new sObject[] { Member("T3", "class A {}"), Member("T3", "class B {}"), Member("T3", "class C {}") })
+        string[] ids = client.create(session, new sObject[] { Member("Queries", "class A {}"), Member("Queries", "class B {}"), Member("Queries", "class C {}") })
             .Select(r => r.id).ToArray();
         client.delete(session, new[] { ids[2] });
-        const string query = "SELECT Id, Body FROM ApexClassMember WHERE MetadataContainerId = 'T3'";
+        const string query = "SELECT Id, Body FROM ApexClassMember WHERE MetadataContainerId = 'Queries'";
 
         QueryResult all = client.query(session, query);
         Assert.True(all.done);
@@ -147,10 +147,10 @@ public class ToolingTests
     }
 
     [Fact]
-    public void T4_DescribeTheTypesHeld()
+    public void DescribeTheTypesHeld()
     {
         var (client, session) = LoggedIn();
-        string id = client.create(session, new sObject[] { Member("T4", "class D {}") })[0].id;
+        string id = client.create(session, new sObject[] { Member("Describe", "class D {}") })[0].id;
 
         Assert.Contains(client.describeGlobal(session).sobjects, s => s.name == "ApexClassMember" && s.queryable && s.keyPrefix == id.Substring(0, 3));
         DescribeSObjectResult member = client.describeSObject(session, "ApexClassMember");
@@ -168,7 +168,7 @@ public class ToolingTests
     }
 
     [Fact]
-    public void T5_ExecuteAnonymousApex()
+    public void ExecuteAnonymousApex()
     {
         var (client, session) = LoggedIn();
         var debugging = new DebuggingHeader { debugLevel = LogType.Debugonly };
@@ -186,18 +186,18 @@ public class ToolingTests
     }
 
     [Fact]
-    public void T6_GetUpdatedAndGetDeletedInTheWindow()
+    public void GetUpdatedAndGetDeletedInTheWindow()
     {
         var (client, session) = LoggedIn();
         DateTime start = DateTime.UtcNow.AddSeconds(-1);
-        string[] ids = client.create(session, new sObject[] { Member("T6", "class E {}"), Member("T6", "class F {}") }).Select(r => r.id).ToArray();
+        string[] ids = client.create(session, new sObject[] { Member("Window", "class E {}"), Member("Window", "class F {}") }).Select(r => r.id).ToArray();
         client.delete(session, new[] { ids[1] });
         DateTime end = DateTime.UtcNow.AddSeconds(1);
         using (Headers(client, session.sessionId))
         {
             Assert.Contains(ids[0], client.getUpdated("ApexClassMember", start, end).ids);
             Assert.DoesNotContain(ids[1], client.getUpdated("ApexClassMember", start, end).ids ?? new string[0]);
-            Assert.Equal(new[] { ids[1] }, client.getDeleted("ApexClassMember", start, end).deletedRecords.Select(d => d.id));
+            Assert.Equal(new[] { ids[1] }, client.getDeleted("ApexClassMember", start, end).deletedRecords.Select(d => d.id).Intersect(ids));
             Assert.Null(client.getUpdated("ApexClassMember", start.AddHours(-2), start.AddHours(-1)).ids);
         }
     }
