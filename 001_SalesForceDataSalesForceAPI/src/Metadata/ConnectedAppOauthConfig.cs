@@ -96,10 +96,10 @@ namespace SalesForceData.SalesForceAPI.Metadata
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
-			PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChanged;
-			if (propertyChangedEventHandler != null)
+			PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if (propertyChanged != null)
 			{
-				propertyChangedEventHandler(this, new PropertyChangedEventArgs(propertyName));
+				propertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
 	}
