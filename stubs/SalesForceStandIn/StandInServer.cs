@@ -1,4 +1,4 @@
-// A plain stand-in for the SOAP servers of part 001's four services, which can't be had here:
+// A plain stand-in for the SOAP servers of the four services that SalesForceData's clients call, which can't be had here:
 // it answers them on 127.0.0.1 from what it was sent, holding everything in memory.
 using System.Net;
 using System.Text;
